@@ -1,0 +1,5 @@
+[System.Serializable]
+public class Cup
+{
+    public bool success;
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+using UnityEngine.UI;
+using Level;
+using ArabicSupport;
+public partial class Herfei : MonoBehaviour
+{
+    /// <summary>
+    /// Level22 has 40 lettered cells. The level ID is passed as the string "326".
+    /// </summary>
+    public void Level22()
+    {
+        // Cells 90 to 95 form a run. Each cell's letter is at the same index in v22_herf.
+        int[] v22_tool = { 6, 12, 13, 14, 15, 16, 17, 18, 22, 25, 30, 34, 36, 37, 38, 42, 46, 51, 54, 58, 62, 63, 64, 65, 66, 67, 68, 70, 75, 78, 82, 87, 90, 91, 92, 93, 94, 95, 99, 102 };
+        string[] v22_herf = { "ر", "س", "ا", "خ", "ت", "م", "ا", "ن", "ش", "ب", "گ", "ی", "ز", "ر", "د", "ی", "ش", "د", "ن", "ه", "د", "ر", "خ", "ت", "ک", "ا", "ج", "ج", "خ", "م", "ل", "ش", "ا", "ت", "و", "ب", "و", "س", "ش", "ن" };
+
+        // The hint cell 75 appears in v22_tool.
+        List<int> auto_show22 = new List<int> { 75 };
+
+        LevelInfo depari = new LevelInfo("326");
+        LevelShaper Shapeh = new LevelShaper( v22_tool , v22_herf, auto_show22);
+        TagList ChezMamnoe = new TagList( v22_tool );
+        OptionList StoreInfo = new OptionList();
+
+        // Guides 2 and 6 carry a third argument. Words run 0 to 7, and jahat keeps only the final
+        // Guide.
+        Guide jahat = new Guide(0, 7); jahat = new Guide(1, 3); jahat = new Guide(2, 4, 3); jahat = new Guide(3, 6); jahat = new Guide(4, 9); 
+        jahat = new Guide(5, 3); jahat = new Guide(6, 4, 3); jahat = new Guide(7, 5); 
+    }
+}

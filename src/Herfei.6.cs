@@ -1,0 +1,31 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+using UnityEngine.UI;
+using Level;
+using ArabicSupport;
+public partial class Herfei : MonoBehaviour
+{
+    /// <summary>
+    /// Level6 shares the tool list with its TagList, so both draw on the same 31 cells.
+    /// </summary>
+    public void Level6()
+    {
+        // The order here defines which letter in v6_herf sits in each cell. Keep the two arrays
+        // the same length.
+        int[] v6_tool = { 11, 20, 21, 22, 23, 25, 26, 27, 28, 33, 35, 38, 45, 47, 50, 51, 52, 53, 54, 55, 56, 57, 58, 67, 69, 79, 89, 90, 91, 92, 103 };
+        string[] v6_herf = { "خ", "ر", "د", "پ", "ا", "م", "س", "ی", "ر", "و", "ن", "ن", "د", "ه", "گ", "ل", "غ", "و", "ل", "پ", "ی", "ک", "ر", "ن", "ش", "ج", "ق", "ا", "ر", "چ", "ه" };
+        // The hint is cell 52, which is part of v6_tool.
+        List<int> auto_show6 = new List<int> { 52 };
+
+        LevelInfo depari = new LevelInfo("310");
+        LevelShaper Shapeh = new LevelShaper( v6_tool , v6_herf, auto_show6);
+        TagList ChezMamnoe = new TagList( v6_tool );
+        OptionList StoreInfo = new OptionList();
+
+        // Guide 2 uses a third argument. Words are numbered 0 to 7, and jahat retains only the
+        // last Guide.
+        Guide jahat = new Guide(0, 4); jahat = new Guide(1, 4); jahat = new Guide(2, 2, 7); jahat = new Guide(3, 4); jahat = new Guide(4, 4);
+        jahat = new Guide(5, 5); jahat = new Guide(6, 3); jahat = new Guide(7, 5); 
+    }
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+using System.Collections.Generic;
+
+using UnityEngine.UI;
+using Level;
+using ArabicSupport;
+public partial class Herfei : MonoBehaviour
+{
+    /// <summary>
+    /// Level7 is the largest so far, with 37 lettered cells paired by index with 37 letters.
+    /// </summary>
+    public void Level7()
+    {
+        // Any edit must be mirrored in v7_herf at the same position, or letters shift onto
+        // neighbouring cells.
+        int[] v7_tool = { 5, 7, 10, 12, 13, 14, 15, 16, 17, 19, 22, 29, 31, 32, 33, 34, 41, 43, 46, 53, 55, 58, 64, 65, 66, 67, 68, 69, 70, 71, 77, 82, 90, 91, 92, 93, 94 };
+        string[] v7_herf = { "خ", "ق", "ج", "پ", "ی", "ش", "ب", "ن", "د", "ا", "ا", "م", "ب", "خ", "ا", "ر", "ت", "ل", "و", "ک", "م", "ب", "خ", "ا", "ن", "ه", "د", "ا", "ر", "ی", "ر", "ق", "آ", "ش", "پ", "ز", "ی" };
+        
+        // Cell 43 is listed in v7_tool, so the starting hint shows a letter.
+        List<int> auto_show7 = new List<int> { 43 };
+
+        LevelInfo depari = new LevelInfo("311");
+        LevelShaper Shapeh = new LevelShaper( v7_tool , v7_herf, auto_show7);
+        TagList ChezMamnoe = new TagList( v7_tool );
+        OptionList StoreInfo = new OptionList();
+
+        // Words run 0 to 7 with lengths up to 8. Each new Guide replaces the one held in jahat.
+        Guide jahat = new Guide(0, 6); jahat = new Guide(1, 4); jahat = new Guide(2, 8); jahat = new Guide(3, 5); jahat = new Guide(4, 7);
+        jahat = new Guide(5, 6); jahat = new Guide(6, 8); jahat = new Guide(7, 4); 
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VoxelBusters.NativePlugins.Demo
+{
+    public class NetworkConnectivityDemo : NPDisabledFeatureDemo
+    {
+    }
+}
