@@ -1,0 +1,6 @@
+[System.Serializable]
+public class CheckCodeC
+{
+    public bool success;
+    public string error;
+}

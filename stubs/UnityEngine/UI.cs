@@ -1,0 +1,75 @@
+// Stand-in for Unity's UI and effects: plain state, no renderer; animator calls are printed.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Animator : Behaviour
+    {
+        /// <summary>Triggers set so far: no animation runs to consume them.</summary>
+        public readonly List<string> triggers = new List<string>();
+        public readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
+
+        public void SetTrigger(string name)
+        {
+            triggers.Add(name);
+            Debug.Log("animator " + gameObject.path + ": trigger " + name);
+        }
+
+        public void SetBool(string name, bool value)
+        {
+            bools[name] = value;
+            Debug.Log("animator " + gameObject.path + ": " + name + " = " + value);
+        }
+    }
+
+    public class ParticleSystem : Component
+    {
+        public bool isPlaying { get; private set; }
+        public int emitted { get; private set; }
+
+        public void Play()
+        {
+            isPlaying = true;
+        }
+
+        public void Emit(int count)
+        {
+            emitted += count;
+        }
+    }
+
+    public class ParticleSystemRenderer : Component
+    {
+        public string sortingLayerName;
+    }
+}
+
+namespace UnityEngine.UI
+{
+    public class Text : Behaviour
+    {
+        public string text;
+    }
+
+    public class Image : Behaviour
+    {
+        public Sprite sprite;
+        public Color color = new Color(1, 1, 1);
+        public float fillAmount = 1;
+    }
+
+    public class Button : Behaviour
+    {
+        public bool interactable = true;
+    }
+
+    public class Slider : Behaviour
+    {
+        public float value;
+    }
+
+    public class InputField : Behaviour
+    {
+        public string text;
+    }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+// The engine's state is global: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Starts the host on a data folder of its own, as a player would, and reads what it prints.</summary>
+public abstract class GameTest : IDisposable
+{
+    protected readonly string data = Directory.CreateTempSubdirectory("game").FullName;
+    protected readonly StringWriter output = new StringWriter();
+    protected GameHost host;
+
+    /// <summary>Starts (or restarts) the host on this test's data; gives what the start printed.</summary>
+    protected string Start(params string[] flags)
+    {
+        int from = output.GetStringBuilder().Length;
+        host = new GameHost(new[] { "--data", data }.Concat(flags).ToArray(), output);
+        return output.ToString().Substring(from);
+    }
+
+    /// <summary>Runs a command; gives what it printed.</summary>
+    protected string Do(string command)
+    {
+        int from = output.GetStringBuilder().Length;
+        host.Do(command);
+        return output.ToString().Substring(from);
+    }
+
+    protected static string Scene
+    {
+        get { return UnityEngine.SceneManagement.SceneManager.GetActiveScene().name; }
+    }
+
+    protected static T Find<T>()
+    {
+        return GameHost.Find<T>();
+    }
+
+    protected static GameObject Object(string path)
+    {
+        return Engine.AllObjects().First(go => GameHost.PathOf(go) == path);
+    }
+
+    public virtual void Dispose()
+    {
+        Directory.Delete(data, true);
+        Assert.DoesNotContain("exception:", output.ToString());
+    }
+}
