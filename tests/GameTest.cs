@@ -22,6 +22,16 @@ public abstract class GameTest : IDisposable
         return output.ToString().Substring(from);
     }
 
+    /// <summary>Starts offline and opens Home, registering on a first start.</summary>
+    protected void StartHome()
+    {
+        Start("--offline");
+        if (Scene == "Login")
+        {
+            Do("Login.StartGameBtn");
+        }
+    }
+
     /// <summary>Runs a command; gives what it printed.</summary>
     protected string Do(string command)
     {
