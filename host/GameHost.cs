@@ -138,6 +138,11 @@ public class GameHost
         StringBuilder screen = new StringBuilder();
         screen.AppendLine("== " + SceneManager.GetActiveScene().name + " ==");
         GameObject[] cells = null, options = null;
+        if (SceneManager.GetActiveScene().name == "Main" && global::Main._main != null)
+        {
+            cells = global::Main._main.cw_arr;
+            options = global::Main._main.option_arr;
+        }
         HashSet<GameObject> board = new HashSet<GameObject>((cells ?? new GameObject[0]).Concat(options ?? new GameObject[0]));
         foreach (GameObject go in Engine.AllObjects())
         {

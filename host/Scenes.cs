@@ -13,6 +13,8 @@ public static partial class Scenes
         {
             case "Login": Login(host); break;
             case "Home": Home(host); break;
+            case "Main": Main(host); break;
+            case "Win": Win(host); break;
             default: Debug.Log("no such scene: " + scene); break;
         }
     }

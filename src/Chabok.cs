@@ -1,4 +1,3 @@
-using ArabicSupport;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
@@ -30,8 +29,6 @@ public class Chabok : MonoBehaviour
 			89, 101
 		};
 		// The literals hold single Persian letters in their isolated form, one letter per cell.
-		// The file imports ArabicSupport, the library that shapes Arabic-script text for display,
-		// but this method passes the letters on unchanged.
 		string[] shakl = { "ک", "ف", "چ", "چ", "ی", "پ", "س", "پ", "ی", "ت", "ز", "ا", "ت", "ز", "پ", "ف", "ن", "و", "ش", "ا", "ب", "ه", "و", "ر", "د", "ه", "ا", "ت", "د", "ا", "گ", "ر" };
 		// The lay values are cell numbers, not positions in shakl. Each must also appear in tag,
 		// or no letter backs the revealed cell. For example, 43 is the 12th entry of tag, so the

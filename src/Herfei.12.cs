@@ -2,8 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 
 using UnityEngine.UI;
-using Level;
-using ArabicSupport;
 public partial class Herfei : MonoBehaviour
 {
     /// <summary>

@@ -32,6 +32,13 @@ public abstract class GameTest : IDisposable
         }
     }
 
+    /// <summary>Sets the player's level, as a saved game would hold it.</summary>
+    protected static void SetLevel(int level)
+    {
+        GameAssets._ga.levelNo = level;
+        CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.SetInt("levelNo", level);
+    }
+
     /// <summary>Runs a command; gives what it printed.</summary>
     protected string Do(string command)
     {
