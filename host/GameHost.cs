@@ -143,6 +143,11 @@ public class GameHost
             cells = global::Main._main.cw_arr;
             options = global::Main._main.option_arr;
         }
+        if (SceneManager.GetActiveScene().name == "OnlineMain" && global::OnlineMain._onlineMain != null)
+        {
+            cells = global::OnlineMain._onlineMain.cw_arr;
+            options = global::OnlineMain._onlineMain.option_arr;
+        }
         HashSet<GameObject> board = new HashSet<GameObject>((cells ?? new GameObject[0]).Concat(options ?? new GameObject[0]));
         foreach (GameObject go in Engine.AllObjects())
         {

@@ -52,6 +52,10 @@ public static partial class Scenes
         news.news = Obj("NewsPanel", canvas, false);
         news.newsTxt = Obj<Text>("NewsTxt", news.news);
 
+        OnlineLogin onlineLogin = Obj<OnlineLogin>("OnlineLogin");
+        onlineLogin.young = Obj("YoungPanel", canvas, false);
+        onlineLogin.noNet = Obj("NoNetPanel", canvas, false);
+
         DayNight dayNight = Obj<DayNight>("DayNight");
         dayNight.day = Obj("Day", canvas, false);
         dayNight.night = Obj("Night", canvas, false);

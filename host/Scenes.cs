@@ -15,6 +15,7 @@ public static partial class Scenes
             case "Home": Home(host); break;
             case "Main": Main(host); break;
             case "Win": Win(host); break;
+            case "OnlineMain": OnlineMain(host); break;
             default: Debug.Log("no such scene: " + scene); break;
         }
     }

@@ -14,7 +14,8 @@ public class OnlineLevelLoader : MonoBehaviour
     public Text msg;
 
     WWWForm form;
-    string imageURL = "http://203.0.113.10/puzzle/today.jpg";
+    public string imageURL = "http://203.0.113.10/puzzle/today.jpg";
+    public string dailyURL = "http://203.0.113.10/puzzle/daily.php";
 
     // Use this for initialization
     void Start()
@@ -32,7 +33,7 @@ public class OnlineLevelLoader : MonoBehaviour
     {
         form = new WWWForm();
         form.AddField("market", "bazaar");
-        WWW w = new WWW("http://203.0.113.10/puzzle/daily.php", form);
+        WWW w = new WWW(dailyURL, form);
         yield return w;
 
         if (string.IsNullOrEmpty(w.error))

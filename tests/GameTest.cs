@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // The engine's state is global: one test at a time.
@@ -37,6 +38,40 @@ public abstract class GameTest : IDisposable
     {
         GameAssets._ga.levelNo = level;
         CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.SetInt("levelNo", level);
+    }
+
+    /// <summary>The live board: Main, or OnlineMain on the daily puzzle.</summary>
+    protected static dynamic Board
+    {
+        get { return Scene == "OnlineMain" ? (dynamic)OnlineMain._onlineMain : Main._main; }
+    }
+
+    /// <summary>The option that can be tapped for this letter.</summary>
+    protected static int Option(string letter)
+    {
+        return Array.FindIndex((GameObject[])Board.option_arr, o => o.activeInHierarchy && o.GetComponent<Button>().interactable && o.GetComponentInChildren<Text>().text == letter);
+    }
+
+    /// <summary>Fills the selected word with its right letters, then lets its win run.</summary>
+    protected void SolveSelected()
+    {
+        while (Board.selectorActive)
+        {
+            Do(Scene + ".OptionBtns " + Option(Board.answerStr_arr[Board.selector]));
+        }
+        Do("wait 3");
+    }
+
+    /// <summary>Selects and solves words until no cell is left open.</summary>
+    protected void SolveLevel()
+    {
+        int open;
+        while ((open = Enumerable.Range(0, 108).FirstOrDefault(i => Board.active_arr[i] == 1 && Board.correctStr_arr[i] == "", -1)) >= 0)
+        {
+            Do(Scene + ".CrossWordBtn " + open);
+            SolveSelected();
+        }
+        Do("wait 2");
     }
 
     /// <summary>Runs a command; gives what it printed.</summary>

@@ -25,31 +25,6 @@ public class LevelTests : GameTest
         return main.cw_arr[cell].GetComponentInChildren<Text>().text;
     }
 
-    static int Option(string letter)
-    {
-        return Array.FindIndex(main.option_arr, o => o.activeInHierarchy && o.GetComponent<Button>().interactable && o.GetComponentInChildren<Text>().text == letter);
-    }
-
-    /// <summary>Fills the selected word with its right letters, then lets its win run.</summary>
-    void SolveSelected()
-    {
-        while (main.selectorActive)
-        {
-            Do("Main.OptionBtns " + Option(main.answerStr_arr[main.selector]));
-        }
-        Do("wait 3");
-    }
-
-    void SolveLevel()
-    {
-        while (Scene == "Main" && Enumerable.Range(0, 108).Any(i => main.active_arr[i] == 1 && main.correctStr_arr[i] == ""))
-        {
-            Do("Main.CrossWordBtn " + Enumerable.Range(0, 108).First(i => main.active_arr[i] == 1 && main.correctStr_arr[i] == ""));
-            SolveSelected();
-        }
-        Do("wait 2");
-    }
-
     [Fact]
     public void LevelTwoIsStarterLevelTwo()
     {
