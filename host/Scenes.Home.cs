@@ -52,6 +52,9 @@ public static partial class Scenes
         news.news = Obj("NewsPanel", canvas, false);
         news.newsTxt = Obj<Text>("NewsTxt", news.news);
 
+        Obj<Shop>("Shop").shopAnim = home.allPanels[5].GetComponent<Animator>();
+        Obj<Invitation>("Invitation").gameCover = new Texture2D { name = "cover" };
+
         OnlineLogin onlineLogin = Obj<OnlineLogin>("OnlineLogin");
         onlineLogin.young = Obj("YoungPanel", canvas, false);
         onlineLogin.noNet = Obj("NoNetPanel", canvas, false);

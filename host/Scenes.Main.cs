@@ -40,6 +40,9 @@ public static partial class Scenes
         main.noCoinsAnim = Panel("NoCoinsPanel", canvas);
         main.allPanels[1] = main.noCoinsAnim.gameObject;
 
+        Obj<Shop>("Shop").shopAnim = main.allPanels[0].GetComponent<Animator>();
+        Obj<ShareScreenshot>("ShareScreenshot");
+
         LevelLoader loader = Obj<LevelLoader>("LevelLoader");
         loader.starter = Obj("Starter");
         loader.starter.AddComponent<Starter>();

@@ -38,7 +38,7 @@ public static partial class Scenes
         GameObject canvasShop = Obj("CanvasShop", store);
         Panel("BoughtCoin", canvasShop);
         Panel("ReValidate", canvasShop);
-        Panel("PurchaseError", canvasShop);
+        store.AddComponent<InAppStore>().purchaseError = Panel("PurchaseError", canvasShop);
     }
 
     static GameObject Obj(string name, GameObject parent = null, bool active = true)
