@@ -7,38 +7,9 @@ public static partial class Scenes
 
     static void Main(GameHost host)
     {
-        GameObject canvas = Obj("Canvas");
         global::Main main = Obj<global::Main>("Main");
-        main.cwQty = 108;
-        main.canvasAnim = canvas.AddComponent<Animator>();
-        Board(canvas, out main.cw_arr, out main.cwBorder_arr, out main.option_arr, out main.optionPanel);
-        main.correctStr_arr = Strings(108);
-        main.answerStr_arr = Strings(108);
-        main.allAnswer_arr = Strings(108);
-        main.guide_arr = Strings(10);
-        main.status_arr = new int[108];
-        main.active_arr = new int[108];
-
-        main.helpPanel = Obj("HelpPanel", canvas, false);
-        main.guideTxt = Obj<Text>("GuideTxt", main.helpPanel);
-        main.beginPanel = Obj("BeginPanel", canvas, false);
-        main.blockerPanel = Obj("BlockerPanel", canvas, false);
-        main.hourGlass = Obj("HourGlass", canvas, false);
-        main.circlePrefab = Obj("Circle", null, false);
-        main.starPS = Obj<ParticleSystem>("StarPS");
-
-        GameObject topPanel = Obj("TopPanel", canvas);
-        Obj<Text>("LevelTxt", topPanel);
-        main.coinsTxt = Obj<Text>("CoinTxt", Obj("CoinPanel", topPanel));
-        Image mainImage = Obj<Image>("MainImage", canvas);
-        main.mainImageBtn = mainImage.gameObject.AddComponent<Button>();
-        main.mainImageAnim = mainImage.gameObject.AddComponent<Animator>();
-
-        // Slots 2 to 4 are the store's panels, which Main.Start finds by path.
-        main.allPanels = new GameObject[5];
-        main.allPanels[0] = Panel("ShopPanel", canvas).gameObject;
-        main.noCoinsAnim = Panel("NoCoinsPanel", canvas);
-        main.allPanels[1] = main.noCoinsAnim.gameObject;
+        GameObject canvas = BoardScene(main);
+        Obj<Text>("LevelTxt", GameObject.Find("Canvas/TopPanel"));
 
         Obj<Shop>("Shop").shopAnim = main.allPanels[0].GetComponent<Animator>();
         Obj<ShareScreenshot>("ShareScreenshot");
@@ -74,25 +45,59 @@ public static partial class Scenes
         }
     }
 
-    /// <summary>108 cells, 12 a row, each with an Image, a Button and a Text child, their borders, and 14 options.</summary>
-    static void Board(GameObject canvas, out GameObject[] cells, out GameObject[] borders, out GameObject[] options, out GameObject optionPanel)
+    /// <summary>
+    /// What Main and OnlineMain both read: 108 cells, 12 a row, each with an Image, a Button and a
+    /// Text child, their borders, 14 options, the panels, the coins and the picture.
+    /// </summary>
+    static GameObject BoardScene(dynamic main)
     {
+        GameObject canvas = Obj("Canvas");
+        main.cwQty = 108;
+        main.canvasAnim = canvas.AddComponent<Animator>();
         GameObject board = Obj("Board", canvas);
-        cells = new GameObject[108];
-        borders = new GameObject[108];
+        GameObject[] cells = new GameObject[108], borders = new GameObject[108], options = new GameObject[14];
         for (int i = 0; i < 108; i++)
         {
             cells[i] = Button("Cell" + i, board);
             cells[i].transform.position = new Vector3(-(i % 12), -(i / 12));
             borders[i] = Obj("Border" + i, board, false);
         }
-        optionPanel = Obj("OptionPanel", canvas, false);
-        options = new GameObject[14];
+        main.optionPanel = Obj("OptionPanel", canvas, false);
         for (int i = 0; i < 14; i++)
         {
-            options[i] = Button("Option" + i, optionPanel);
+            options[i] = Button("Option" + i, main.optionPanel);
             options[i].transform.position = new Vector3(-(i % 7), -10 - i / 7);
         }
+        main.cw_arr = cells;
+        main.cwBorder_arr = borders;
+        main.option_arr = options;
+        main.correctStr_arr = Strings(108);
+        main.answerStr_arr = Strings(108);
+        main.allAnswer_arr = Strings(108);
+        main.guide_arr = Strings(10);
+        main.status_arr = new int[108];
+        main.active_arr = new int[108];
+
+        main.helpPanel = Obj("HelpPanel", canvas, false);
+        main.guideTxt = Obj<Text>("GuideTxt", main.helpPanel);
+        main.beginPanel = Obj("BeginPanel", canvas, false);
+        main.blockerPanel = Obj("BlockerPanel", canvas, false);
+        main.hourGlass = Obj("HourGlass", canvas, false);
+        main.circlePrefab = Obj("Circle", null, false);
+        main.starPS = Obj<ParticleSystem>("StarPS");
+
+        GameObject topPanel = Obj("TopPanel", canvas);
+        main.coinsTxt = Obj<Text>("CoinTxt", Obj("CoinPanel", topPanel));
+        Image mainImage = Obj<Image>("MainImage", canvas);
+        main.mainImageBtn = mainImage.gameObject.AddComponent<Button>();
+        main.mainImageAnim = mainImage.gameObject.AddComponent<Animator>();
+
+        // Slots 2 to 4 are the store's panels, which Start finds by path.
+        main.allPanels = new GameObject[5];
+        main.allPanels[0] = Panel("ShopPanel", canvas).gameObject;
+        main.noCoinsAnim = Panel("NoCoinsPanel", canvas);
+        main.allPanels[1] = main.noCoinsAnim.gameObject;
+        return canvas;
     }
 
     static GameObject Button(string name, GameObject parent)
