@@ -29,7 +29,6 @@ public class HomeTests : GameTest
     {
         Start("--offline");
         int giftTime = GameAssets._ga.dailyGiftTime;
-        GameAssets._ga.dailyGiftTime = 0;
         GameAssets._ga.daily = true;
         GameAssets._ga.up = true;
         GameAssets._ga.validGuest = true;

@@ -27,13 +27,11 @@ namespace UnityEngine
 
         public string text { get; private set; } = "";
         public string error { get; private set; }
-        public byte[] bytes { get; private set; } = new byte[0];
         public bool isDone { get; private set; }
 
         public WWW(string url, WWWForm form)
         {
             error = Fetch(new HttpRequestMessage(HttpMethod.Post, url) { Content = new FormUrlEncodedContent(form.fields) }, out byte[] body);
-            bytes = body;
             text = System.Text.Encoding.UTF8.GetString(body);
             isDone = true;
         }

@@ -22,19 +22,15 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>No renderer: nothing is drawn.</summary>
     public class ParticleSystem : Component
     {
-        public bool isPlaying { get; private set; }
-        public int emitted { get; private set; }
-
         public void Play()
         {
-            isPlaying = true;
         }
 
         public void Emit(int count)
         {
-            emitted += count;
         }
     }
 
