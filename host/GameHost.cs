@@ -154,7 +154,7 @@ public class GameHost
             Text text = go.GetComponent<Text>();
             if (text != null && go.activeInHierarchy && text.text != "" && !board.Contains(go.transform.parent?.gameObject))
             {
-                screen.AppendLine(PathOf(go) + ": " + text.text);
+                screen.AppendLine(go.path + ": " + text.text);
             }
         }
         if (cells != null)
@@ -181,10 +181,5 @@ public class GameHost
             screen.AppendLine();
         }
         return screen.ToString();
-    }
-
-    public static string PathOf(GameObject go)
-    {
-        return go.transform.parent == null ? go.name : PathOf(go.transform.parent.gameObject) + "/" + go.name;
     }
 }

@@ -94,7 +94,7 @@ public abstract class GameTest : IDisposable
 
     protected static GameObject Object(string path)
     {
-        return Engine.AllObjects().First(go => GameHost.PathOf(go) == path);
+        return Engine.AllObjects().First(go => go.path == path);
     }
 
     public virtual void Dispose()

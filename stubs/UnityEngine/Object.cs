@@ -175,7 +175,8 @@ namespace UnityEngine
             }
         }
 
-        internal string path
+        /// <summary>Not Unity API: the object's names from its root down, joined with '/'.</summary>
+        public string path
         {
             get { return transform.parent == null ? name : transform.parent.gameObject.path + "/" + name; }
         }
@@ -254,11 +255,6 @@ namespace UnityEngine
         public Transform root
         {
             get { return parentTransform == null ? this : parentTransform.root; }
-        }
-
-        public int childCount
-        {
-            get { return children.Count; }
         }
 
         public Transform GetChild(int index)
