@@ -1,5 +1,3 @@
-using System.Linq;
-
 /// <summary>
 /// Writes one hint of the level into Main._main.guide_arr: how many words the row or column holds
 /// and their lengths, in Persian digits. Guide(0, 3, 4) gives "۲ کلمه )۳،۴(".
@@ -8,7 +6,16 @@ public class Guide
 {
     public Guide(int slot, params int[] lengths)
     {
-        Main._main.guide_arr[slot] = PersianDigits(lengths.Length) + " کلمه )" + string.Join("،", lengths.Select(PersianDigits)) + "(";
+        string guide = PersianDigits(lengths.Length) + " کلمه )";
+        for (int i = 0; i < lengths.Length; i++)
+        {
+            if (i > 0)
+            {
+                guide += "،";
+            }
+            guide += PersianDigits(lengths[i]);
+        }
+        Main._main.guide_arr[slot] = guide + "(";
     }
 
     /// <summary>
@@ -16,6 +23,11 @@ public class Guide
     /// </summary>
     public static string PersianDigits(int number)
     {
-        return new string(number.ToString().Select(d => (char)('۰' + (d - '0'))).ToArray());
+        string digits = "";
+        foreach (char digit in number.ToString())
+        {
+            digits += (char)('۰' + (digit - '0'));
+        }
+        return digits;
     }
 }

@@ -90,7 +90,7 @@ public class LevelTests : GameTest
         Assert.Contains("options: 0:", screen);
         Assert.Equal(62, main.selector);
 
-        int wrong = Array.FindIndex(main.option_arr, o => o.GetComponentInChildren<Text>().text != main.answerStr_arr[62]);
+        int wrong = Array.FindIndex(main.option_arr, o => o.activeInHierarchy && o.GetComponent<Button>().interactable && o.GetComponentInChildren<Text>().text != main.answerStr_arr[62]);
         Do("Main.OptionBtns " + wrong);
         Assert.NotEqual("", Letter(62));
         Assert.Equal(64, main.selector);

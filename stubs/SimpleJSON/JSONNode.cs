@@ -70,11 +70,8 @@ namespace SimpleJSON
     /// </summary>
     public class JSONLazyCreator : JSONNode
     {
-        public readonly JSONNode parent;
-
         public JSONLazyCreator(JSONNode aNode)
         {
-            parent = aNode;
         }
     }
 }

@@ -6,22 +6,17 @@ namespace UnityEngine
     public enum NetworkReachability
     {
         NotReachable,
-        ReachableViaCarrierDataNetwork,
         ReachableViaLocalAreaNetwork
     }
 
     public enum LogType
     {
-        Error,
-        Assert,
-        Warning,
         Log,
         Exception
     }
 
     public enum KeyCode
     {
-        None,
         Escape
     }
 

@@ -11,16 +11,6 @@ namespace UnityEngine
     {
         /// <summary>The downloaded bytes, when the texture came from the network.</summary>
         public byte[] bytes = new byte[0];
-
-        public Texture2D()
-        {
-        }
-
-        public Texture2D(int width, int height)
-        {
-            this.width = width;
-            this.height = height;
-        }
     }
 
     public class Sprite : Object

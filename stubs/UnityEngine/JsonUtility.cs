@@ -34,24 +34,20 @@ namespace UnityEngine
             {
                 writer.WriteStringValue((string)value ?? "");
             }
-            else if (type == typeof(int) || type.IsEnum)
+            else if (type == typeof(int))
             {
-                writer.WriteNumberValue(Convert.ToInt32(value));
-            }
-            else if (type == typeof(float))
-            {
-                writer.WriteNumberValue((float)value);
+                writer.WriteNumberValue((int)value);
             }
             else if (type == typeof(bool))
             {
                 writer.WriteBooleanValue((bool)value);
             }
-            else if (Serialization.ElementType(type) is Type element)
+            else if (type.IsArray)
             {
                 writer.WriteStartArray();
                 foreach (object item in (IEnumerable)value ?? Array.Empty<object>())
                 {
-                    Write(writer, item, element);
+                    Write(writer, item, type.GetElementType());
                 }
                 writer.WriteEndArray();
             }
@@ -73,36 +69,23 @@ namespace UnityEngine
             {
                 return e.ValueKind == JsonValueKind.String ? e.GetString() : "";
             }
-            if (type == typeof(int) || type.IsEnum)
+            if (type == typeof(int))
             {
                 return e.ValueKind == JsonValueKind.Number ? (int)e.GetDouble() : 0;
-            }
-            if (type == typeof(float))
-            {
-                return e.ValueKind == JsonValueKind.Number ? (float)e.GetDouble() : 0f;
             }
             if (type == typeof(bool))
             {
                 return e.ValueKind == JsonValueKind.True;
             }
-            if (Serialization.ElementType(type) is Type element)
+            if (type.IsArray)
             {
-                List<object> items = e.ValueKind == JsonValueKind.Array ? e.EnumerateArray().Select(i => Read(i, element)).ToList() : new List<object>();
-                if (type.IsArray)
+                List<object> items = e.ValueKind == JsonValueKind.Array ? e.EnumerateArray().Select(i => Read(i, type.GetElementType())).ToList() : new List<object>();
+                Array array = Array.CreateInstance(type.GetElementType(), items.Count);
+                for (int i = 0; i < items.Count; i++)
                 {
-                    Array array = Array.CreateInstance(element, items.Count);
-                    for (int i = 0; i < items.Count; i++)
-                    {
-                        array.SetValue(items[i], i);
-                    }
-                    return array;
+                    array.SetValue(items[i], i);
                 }
-                IList list = (IList)Activator.CreateInstance(type);
-                foreach (object item in items)
-                {
-                    list.Add(item);
-                }
-                return list;
+                return array;
             }
             object obj = Activator.CreateInstance(type);
             foreach (FieldInfo field in Serialization.Fields(type))
