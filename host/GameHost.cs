@@ -132,7 +132,11 @@ public class GameHost
         output.Write(Screen());
     }
 
-    /// <summary>The scene's name, each active non-empty Text, and on a board scene the board and options.</summary>
+    /// <summary>
+    /// The scene's name; each open panel, each object built hidden that the game has shown, each
+    /// Image that the game gave a sprite and each non-empty Text, unless it lies in a closed panel;
+    /// on a board scene the board and options.
+    /// </summary>
     public static string Screen()
     {
         StringBuilder screen = new StringBuilder();
@@ -151,8 +155,26 @@ public class GameHost
         HashSet<GameObject> board = new HashSet<GameObject>((cells ?? new GameObject[0]).Concat(options ?? new GameObject[0]));
         foreach (GameObject go in Engine.AllObjects())
         {
+            if (Scenes.panels.Contains(go) && Seen(go.transform.GetChild(0).gameObject))
+            {
+                screen.AppendLine(go.path + ": open");
+            }
+            if (!Seen(go))
+            {
+                continue;
+            }
+            if (Scenes.hidden.Contains(go))
+            {
+                screen.AppendLine(go.path + ": shown");
+            }
+            Image image = go.GetComponent<Image>();
+            if (image != null && image.sprite != null)
+            {
+                Texture2D picture = image.sprite.texture;
+                screen.AppendLine(go.path + ": " + image.sprite.name + (picture != null && picture.bytes.Length > 0 ? ", " + picture.bytes.Length + " bytes" : ""));
+            }
             Text text = go.GetComponent<Text>();
-            if (text != null && go.activeInHierarchy && text.text != "" && !board.Contains(go.transform.parent?.gameObject))
+            if (text != null && text.text != "" && !board.Contains(go.transform.parent?.gameObject))
             {
                 screen.AppendLine(go.path + ": " + text.text);
             }
@@ -181,5 +203,18 @@ public class GameHost
             screen.AppendLine();
         }
         return screen.ToString();
+    }
+
+    /// <summary>Active, and in no closed panel: a panel is closed while its first child, the cover, is hidden.</summary>
+    static bool Seen(GameObject go)
+    {
+        for (Transform t = go.transform; t != null; t = t.parent)
+        {
+            if (!t.gameObject.activeSelf || Scenes.panels.Contains(t.gameObject) && !t.GetChild(0).gameObject.activeSelf)
+            {
+                return false;
+            }
+        }
+        return true;
     }
 }

@@ -46,7 +46,7 @@ public static partial class Scenes
         mute.soundImg = Obj<Image>("SoundBtn", canvas);
         mute.on = new Sprite { name = "sound-on" };
         mute.off = new Sprite { name = "sound-off" };
-        mute.note = Obj("Note", mute.soundImg.gameObject);
+        mute.note = Obj("Note", mute.soundImg.gameObject, false);
 
         News news = Obj<News>("News");
         news.news = Obj("NewsPanel", canvas, false);

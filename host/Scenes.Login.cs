@@ -14,7 +14,7 @@ public static partial class Scenes
         login.connectingServer = Obj("ConnectingServer", canvas, false);
         login.wrongAnim = Panel("WrongCode", canvas);
         login.expiredAnim = Panel("ExpiredCode", canvas);
-        login.generalAnim = Panel("GeneralError", canvas);
+        login.generalAnim = Panel("GeneralError", canvas, "true");
         login.noNetAnim = Panel("NoNet", canvas);
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -7,6 +8,12 @@ using UnityEngine.UI;
 /// </summary>
 public static partial class Scenes
 {
+    /// <summary>The panels built so far, each open while its cover is active.</summary>
+    internal static readonly HashSet<GameObject> panels = new HashSet<GameObject>();
+
+    /// <summary>The objects that the builders made hidden, covers aside.</summary>
+    internal static readonly HashSet<GameObject> hidden = new HashSet<GameObject>();
+
     public static void Build(string scene, GameHost host)
     {
         switch (scene)
@@ -23,6 +30,8 @@ public static partial class Scenes
     /// <summary>The objects that outlast every scene load.</summary>
     public static void Kept()
     {
+        panels.Clear();
+        hidden.Clear();
         Obj<GameAssets>("GameAssets");
 
         AudioManager audio = Obj<AudioManager>("AudioManager");
@@ -49,6 +58,10 @@ public static partial class Scenes
             go.transform.parent = parent.transform;
         }
         go.SetActive(active);
+        if (!active)
+        {
+            hidden.Add(go);
+        }
         return go;
     }
 
@@ -57,11 +70,18 @@ public static partial class Scenes
         return Obj(name, parent, active).AddComponent<T>();
     }
 
-    /// <summary>A panel that opens through its Animator; its first child, the cover, is active while it is open.</summary>
-    static Animator Panel(string name, GameObject parent)
+    /// <summary>
+    /// A panel that opens through its Animator: as its animation does, the trigger that opens it
+    /// shows its first child, the cover, and "close" hides it.
+    /// </summary>
+    static Animator Panel(string name, GameObject parent, string open = "open")
     {
         Animator panel = Obj<Animator>(name, parent);
-        Obj("Cover", panel.gameObject, false);
+        GameObject cover = Obj("Cover", panel.gameObject);
+        cover.SetActive(false);
+        panel.animations[open] = () => cover.SetActive(true);
+        panel.animations["close"] = () => cover.SetActive(false);
+        panels.Add(panel.gameObject);
         return panel;
     }
 }

@@ -92,11 +92,6 @@ public abstract class GameTest : IDisposable
         return GameHost.Find<T>();
     }
 
-    protected static GameObject Object(string path)
-    {
-        return Engine.AllObjects().First(go => go.path == path);
-    }
-
     public virtual void Dispose()
     {
         Directory.Delete(data, true);

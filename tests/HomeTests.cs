@@ -25,7 +25,7 @@ public class HomeTests : GameTest
     }
 
     [Fact]
-    public void PendingRewardsOpenOneASecondThenStop()
+    public void PendingRewardsOpenEachOnceTheOneBeforeIsClosed()
     {
         Start("--offline");
         int giftTime = GameAssets._ga.dailyGiftTime;
@@ -34,15 +34,19 @@ public class HomeTests : GameTest
         GameAssets._ga.validGuest = true;
         GameAssets._ga.people = 2;
 
-        string first = Do("Login.StartGameBtn");
-        Assert.Contains("DailyPanel: trigger open", first);
-        Assert.DoesNotContain("UpdatePanel", first);
+        Assert.Contains("Canvas/DailyPanel: open", Do("Login.StartGameBtn"));
         Assert.True(PlayerPrefs.GetInt("ObscuredPrefs.dailyGiftTime") >= giftTime);
-        Assert.Contains("UpdatePanel: trigger open", Do("wait 1"));
-        Assert.Contains("FriendCoinPanel: trigger open", Do("wait 1"));
-        Assert.Equal(200, (int)GameAssets._ga.coins);
+        Assert.DoesNotContain("UpdatePanel", Do("wait 3"));
+        Do("FreeCoin.ChestBtn");
+        string screen = Do("wait 3");
+        Assert.DoesNotContain("DailyPanel: open", screen);
+        Assert.Contains("Canvas/UpdatePanel: open", screen);
+        Assert.DoesNotContain("FriendCoinPanel", Do("wait 2"));
+
+        int coins = GameAssets._ga.coins;
+        Assert.Contains("Canvas/FriendCoinPanel/FriendAmount: 40", Do("escape"));
         Assert.Contains("Canvas/FriendCoinPanel/FriendAmount: 80", Do("wait 1"));
-        Assert.Equal(280, (int)GameAssets._ga.coins);
+        Assert.Equal(coins + 120, (int)GameAssets._ga.coins);
         Assert.DoesNotContain("trigger", Do("wait 3"));
     }
 
@@ -68,10 +72,11 @@ public class HomeTests : GameTest
     public void MuteSwitchesTheSoundAndOutlastsARestart()
     {
         StartHome();
-        Do("MuteController.MuteBtn");
+        Assert.Contains("Canvas/SoundBtn: sound-on\nCanvas/SoundBtn/Note: shown", GameHost.Screen().Replace("\r", ""));
+        string screen = Do("MuteController.MuteBtn");
         Assert.Equal(0, AudioListener.volume);
-        Assert.Equal("sound-off", Find<MuteController>().soundImg.sprite.name);
-        Assert.False(Find<MuteController>().note.activeSelf);
+        Assert.Contains("Canvas/SoundBtn: sound-off", screen);
+        Assert.DoesNotContain("Note", screen);
 
         StartHome();
         Assert.Equal(0, AudioListener.volume);
@@ -108,8 +113,8 @@ public class HomeTests : GameTest
     {
         StartHome();
         int hour = DateTime.Now.Hour;
-        DayNight scenery = Find<DayNight>();
-        Assert.Equal(hour >= 8 && hour <= 18, scenery.day.activeSelf);
-        Assert.Equal(hour < 8 || hour > 18, scenery.night.activeSelf);
+        string screen = GameHost.Screen();
+        Assert.Equal(hour >= 8 && hour <= 18, screen.Contains("Canvas/Day: shown"));
+        Assert.Equal(hour < 8 || hour > 18, screen.Contains("Canvas/Night: shown"));
     }
 }

@@ -43,8 +43,8 @@ public class LevelTests : GameTest
         }
         Assert.Equal("۲ کلمه )۳،۴(", main.guide_arr[0]);
         Assert.Equal("۱ کلمه )۴(", main.guide_arr[1]);
-        Assert.Equal("kittens", GameObject.Find("MainImage").GetComponent<Image>().sprite.name);
         Assert.Contains("Canvas/TopPanel/LevelTxt: مرحله ۲", GameHost.Screen());
+        Assert.Contains("Canvas/MainImage: kittens", GameHost.Screen());
     }
 
     [Fact]

@@ -47,10 +47,11 @@ public class OnlineTests : GameTest
     [Fact]
     public void AFirstStartGetsACodeAndAnotherDeviceRegistersWithIt()
     {
-        StartOnline();
+        Assert.Contains("Canvas/RegisterPanel: shown", StartOnline());
         string code = PlayerPrefs.GetString("invitationCode");
         Assert.Matches("^[0-9]{5}$", code);
-        Assert.True(Find<Login>().registerPanel.activeSelf);
+        Assert.Contains("Canvas/RegisterPanel: shown", Do("wait 20"));
+        Assert.Equal("Login", Scene);
 
         Register(code);
         Assert.Equal("Home", Scene);
@@ -76,14 +77,13 @@ public class OnlineTests : GameTest
         ObscuredPrefs.SetInt("dailyGiftTime", (int)DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 86401);
         Register(PlayerPrefs.GetString("invitationCode"));
 
-        StartOnline();
-        Assert.Equal("Home", Scene);
-        string screen = Do("wait 1") + Do("wait 1") + Do("wait 1");
-        Assert.Contains("DailyPanel: trigger open", output.ToString());
-        Assert.Contains("UpdatePanel: trigger open", screen);
-        Assert.Contains("FriendCoinPanel/FriendAmount: 40", screen);
+        Assert.Contains("Canvas/DailyPanel: open", StartOnline());
+        Do("FreeCoin.ChestBtn");
+        string screen = Do("wait 3");
+        Assert.Contains("Canvas/UpdatePanel: open", screen);
         Assert.Contains("Canvas/NewsPanel/NewsTxt: خبر تازه", screen);
-        Assert.Equal(200, (int)GameAssets._ga.coins);
+        Assert.Contains("FriendCoinPanel/FriendAmount: 40", Do("escape"));
+        Assert.InRange((int)GameAssets._ga.coins, 200 + 14, 200 + 29);
     }
 
     [Fact]
@@ -104,8 +104,7 @@ public class OnlineTests : GameTest
     {
         StartOnline();
         Do("Login.StartGameBtn");
-        Do("OnlineLogin.OpenBtn");
-        Assert.True(Find<OnlineLogin>().young.activeSelf);
+        Assert.Contains("Canvas/YoungPanel: shown", Do("OnlineLogin.OpenBtn"));
 
         SetLevel(7);
         Start("--offline");

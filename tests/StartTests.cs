@@ -8,10 +8,8 @@ public class StartTests : GameTest
     [Fact]
     public void FirstStartOfflineRegistersLaterStartGoesHome()
     {
-        Start("--offline");
-        Assert.Equal("Login", Scene);
+        Assert.Contains("== Login ==\nCanvas/RegisterPanel: shown", Start("--offline").Replace("\r", ""));
         Assert.Equal("empty", PlayerPrefs.GetString("invitationCode"));
-        Assert.True(Find<Login>().registerPanel.activeSelf);
         Do("Login.StartGameBtn");
         Assert.Equal("Home", Scene);
 
@@ -31,7 +29,7 @@ public class StartTests : GameTest
         Assert.True(Find<Login>().registerPanel.activeSelf);
         Assert.Equal("empty", PlayerPrefs.GetString("invitationCode"));
 
-        Assert.Equal("> Login.RegisterCodeBtn\n== Login ==\n", Do("Login.RegisterCodeBtn").Replace("\r", ""));
+        Assert.Equal("> Login.RegisterCodeBtn\n== Login ==\nCanvas/RegisterPanel: shown\n", Do("Login.RegisterCodeBtn").Replace("\r", ""));
         Do("type 12345");
         Assert.Contains("animator Canvas/GeneralError: trigger true", Do("Login.RegisterCodeBtn"));
         Assert.Equal("Login", Scene);
@@ -66,15 +64,21 @@ public class StartTests : GameTest
     }
 
     [Fact]
-    public void EscapeClosesAnOpenPanelInsteadOfAskingToQuit()
+    public void EscapeClosesAnOpenPanelInsteadOfAskingToQuitOrLeaving()
     {
-        Start("--offline");
-        Do("Login.StartGameBtn");
-        Object("Canvas/ShopPanel/Cover").SetActive(true);
-
+        StartHome();
+        Assert.Contains("Canvas/FreeCoinPanel: open", Do("FreeCoin.OpenFreeCoin"));
         string printed = Do("escape");
-        Assert.Contains("animator Canvas/ShopPanel: trigger close", printed);
+        Assert.Contains("animator Canvas/FreeCoinPanel: trigger close", printed);
+        Assert.DoesNotContain("FreeCoinPanel: open", printed);
         Assert.DoesNotContain("QuitPanel", printed);
+        Assert.Contains("Canvas/QuitPanel: open", Do("escape"));
+
+        Do("escape");
+        Do("Home.GameStart");
+        Assert.Contains("Canvas/ShopPanel: open", Do("Shop.OpenShop"));
+        Assert.DoesNotContain("ShopPanel: open", Do("escape"));
+        Assert.Equal("Main", Scene);
     }
 
     static Sound Sound(string name)

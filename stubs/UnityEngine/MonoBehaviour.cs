@@ -72,10 +72,15 @@ namespace UnityEngine
         internal object waitFor;
         internal bool done;
 
+        /// <summary>Never in the frame that yielded: as in Unity, a yield resumes on a later frame at the earliest.</summary>
         internal bool Ready
         {
             get
             {
+                if (Engine.frameCount < resumeFrame)
+                {
+                    return false;
+                }
                 if (waitFor is Coroutine c)
                 {
                     return c.done || !Engine.coroutines.Contains(c);
@@ -84,7 +89,7 @@ namespace UnityEngine
                 {
                     return w.isDone;
                 }
-                return Engine.frameCount >= resumeFrame && Time.time >= resumeTime;
+                return Time.time >= resumeTime;
             }
         }
 
@@ -125,11 +130,6 @@ namespace UnityEngine
                 else if (current is Coroutine || current is WWW)
                 {
                     waitFor = current;
-                    if (Ready)
-                    {
-                        waitFor = null;
-                        continue;
-                    }
                 }
                 return;
             }

@@ -1,18 +1,22 @@
 // Stand-in for Unity's UI and effects: plain state, no renderer; animator calls are printed.
+using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public class Animator : Behaviour
     {
-        /// <summary>Triggers set so far: no animation runs to consume them.</summary>
-        public readonly List<string> triggers = new List<string>();
+        /// <summary>Not Unity API: what the animation of a trigger does to the objects, as the controller that the scene gives it would; the host sets it.</summary>
+        public readonly Dictionary<string, Action> animations = new Dictionary<string, Action>();
         public readonly Dictionary<string, bool> bools = new Dictionary<string, bool>();
 
         public void SetTrigger(string name)
         {
-            triggers.Add(name);
             Debug.Log("animator " + gameObject.path + ": trigger " + name);
+            if (animations.TryGetValue(name, out Action animation))
+            {
+                animation();
+            }
         }
 
         public void SetBool(string name, bool value)
