@@ -177,7 +177,7 @@ public class FreeCoin : MonoBehaviour
         }
         else if (GameAssets._ga.people > 0)
         {
-            if (upCover.activeInHierarchy == false)
+            if (upCover.activeInHierarchy == false && gciAnim.transform.GetChild(0).gameObject.activeInHierarchy == false)
             {
                 // Each invited friend pays 40; e.g. 3 people give 120 coins.
                 int Reward = GameAssets._ga.people * 40;

@@ -392,7 +392,7 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*25*/"ر",	/*26*/"د",	/*27*/"ک",	/*28*/"ث",	/*29*/"ز",	/*30*/"ی"
 		};
 		var RandomChars = new List <int>();
-		RandomChars.Add (24);
+		RandomChars.Add (79);
 		RandomChars.Add (51);
 		RandomChars.Add (56);
 		RandomChars.Add (61);

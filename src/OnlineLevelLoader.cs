@@ -70,6 +70,14 @@ public class OnlineLevelLoader : MonoBehaviour
                 StartCoroutine(LoadImage());
                 StartCoroutine(OnlineMain._onlineMain.CheckFullWin());
             }
+            else
+            {
+                msg.text = "خطا در اتصال به دیتابیس";
+            }
+        }
+        else
+        {
+            msg.text = "خطا در اتصال به دیتابیس";
         }
     }
 
@@ -85,6 +93,11 @@ public class OnlineLevelLoader : MonoBehaviour
             progress = asyncOperation.progress;
             progressBar.value = progress;
             yield return null;
+        }
+        if (!string.IsNullOrEmpty(www.error))
+        {
+            msg.text = "خطا در اتصال به دیتابیس";
+            yield break;
         }
         progress = 1f;
         progressBar.value = 1f;

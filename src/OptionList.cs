@@ -63,7 +63,7 @@ public class OptionList
 
         int length = 0;
         // Row size grows with word length: 2 letters give 6 tiles, 5 give 12, anything over 5
-        // gives 14. A count of 0 or 1 leaves length at 0.
+        // gives 14. A count of 0 or 1 gives no row.
         if(_Taglist.Count == 2)
         {
             length = 6;
@@ -83,6 +83,10 @@ public class OptionList
         else if (_Taglist.Count > 5)
         {
             length = 14;
+        }
+        else
+        {
+            return;
         }
 
         List<string> _OptionWatcher = new List<string>();

@@ -78,6 +78,10 @@ public class OptionListO
         {
             length = 14;
         }
+        else
+        {
+            return;
+        }
 
         List<string> _OptionWatcher = new List<string>();
         List<int> _PostionWatcher = new List<int>();

@@ -45,7 +45,8 @@ public class HomeTests : GameTest
 
         int coins = GameAssets._ga.coins;
         Assert.Contains("Canvas/FriendCoinPanel/FriendAmount: 40", Do("escape"));
-        Assert.Contains("Canvas/FriendCoinPanel/FriendAmount: 80", Do("wait 1"));
+        Assert.Contains("Canvas/FriendCoinPanel/FriendAmount: 40", Do("wait 1"));
+        Assert.Contains("Canvas/FriendCoinPanel/FriendAmount: 80", Do("escape"));
         Assert.Equal(coins + 120, (int)GameAssets._ga.coins);
         Assert.DoesNotContain("trigger", Do("wait 3"));
     }

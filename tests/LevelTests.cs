@@ -78,6 +78,11 @@ public class LevelTests : GameTest
             Assert.True(main.active_arr.Count(a => a == 1) > 3, "level " + level);
             Assert.NotEmpty(main.tag1_list.Concat(main.tag2_list));
             Assert.DoesNotContain("exception:", output.ToString());
+            if (level == 40)
+            {
+                // The fifth starting letter of the pack's level 9.
+                Assert.Equal("ا", main.correctStr_arr[79]);
+            }
         }
     }
 

@@ -164,4 +164,48 @@ public class OnlineTests : GameTest
         Assert.Equal(0, main.active_arr[5]);
         Assert.Equal("", main.correctStr_arr[5]);
     }
+
+    [Fact]
+    public void TheDailyPuzzleSaysSoWhenItsRequestOrItsPictureFails()
+    {
+        StartOnline();
+        Do("Login.StartGameBtn");
+        SetLevel(7);
+        string picture = Path.Combine(AppContext.BaseDirectory, "today.jpg");
+        File.Move(picture, picture + ".away");
+        try
+        {
+            Assert.Contains("BlockPanel/Msg: خطا در اتصال به دیتابیس", Do("OnlineLogin.OpenBtn"));
+            Assert.Null(Find<OnlineLevelLoader>().image.sprite);
+            Assert.True(Find<OnlineLevelLoader>().blockPanel.activeSelf);
+        }
+        finally
+        {
+            File.Move(picture + ".away", picture);
+        }
+
+        Start("--server", server.Url + "missing/");
+        Do("Login.StartGameBtn");
+        Assert.Contains("BlockPanel/Msg: خطا در اتصال به دیتابیس", Do("OnlineLogin.OpenBtn"));
+        Assert.Equal(0, OnlineMain._onlineMain.active_arr.Count(a => a == 1));
+    }
+
+    [Fact]
+    public void AOneCellRunGetsNoOptionRowOnEitherBoard()
+    {
+        StartOnline();
+        Do("Login.StartGameBtn");
+        SetLevel(2);
+        Do("Home.GameStart");
+        Main._main.tag3_list.Add(5);
+        new OptionList();
+        Assert.Empty(Main._main.op3_list);
+
+        SetLevel(7);
+        Do("escape");
+        Do("OnlineLogin.OpenBtn");
+        OnlineMain._onlineMain.tag9_list.Add(5);
+        new OptionListO();
+        Assert.Empty(OnlineMain._onlineMain.op9_list);
+    }
 }
