@@ -18,14 +18,14 @@ public partial class Herfei : MonoBehaviour
         // no letter.
         List<int> auto_show1 = new List<int> { 91 };
 
-        LevelInfo depari = new LevelInfo("304");
-        LevelShaper Shapeh = new LevelShaper( v1_tool , v1_herf, auto_show1);
-        TagList ChezMamnoe = new TagList( v1_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("304");
+        LevelShaper levelShaper = new LevelShaper( v1_tool , v1_herf, auto_show1);
+        TagList tagList = new TagList( v1_tool );
+        OptionList optionList = new OptionList();
 
-        // Each call overwrites jahat, so the local keeps only the last Guide. The first argument
+        // Each call overwrites guide, so the local keeps only the last Guide. The first argument
         // runs 0 to 9 with no gaps, and the second is that word's length.
-        Guide jahat = new Guide(0, 5); jahat = new Guide(1, 5); jahat = new Guide(2, 3); jahat = new Guide(3, 3); jahat = new Guide(4, 4);
-        jahat = new Guide(5, 3); jahat = new Guide(6, 3); jahat = new Guide(7, 8); jahat = new Guide(8, 4); jahat = new Guide(9, 3);
+        Guide guide = new Guide(0, 5); guide = new Guide(1, 5); guide = new Guide(2, 3); guide = new Guide(3, 3); guide = new Guide(4, 4);
+        guide = new Guide(5, 3); guide = new Guide(6, 3); guide = new Guide(7, 8); guide = new Guide(8, 4); guide = new Guide(9, 3);
     }
 }

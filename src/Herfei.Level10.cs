@@ -18,14 +18,14 @@ public partial class Herfei : MonoBehaviour
         // Cell 66 is present in v10_tool, so the hint reveals a letter.
         List<int> auto_show10 = new List<int> { 66 };
 
-        LevelInfo depari = new LevelInfo("314");
-        LevelShaper Shapeh = new LevelShaper( v10_tool , v10_herf, auto_show10);
-        TagList ChezMamnoe = new TagList( v10_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("314");
+        LevelShaper levelShaper = new LevelShaper( v10_tool , v10_herf, auto_show10);
+        TagList tagList = new TagList( v10_tool );
+        OptionList optionList = new OptionList();
 
-        // Ten words, indexed 0 to 9, all with two arguments. jahat keeps only the last Guide
+        // Ten words, indexed 0 to 9, all with two arguments. guide keeps only the last Guide
         // created.
-        Guide jahat = new Guide(0, 3); jahat = new Guide(1, 5); jahat = new Guide(2, 3); jahat = new Guide(3, 7); jahat = new Guide(4, 4);
-        jahat = new Guide(5, 4); jahat = new Guide(6, 5); jahat = new Guide(7, 6); jahat = new Guide(8, 4); jahat = new Guide(9, 4); 
+        Guide guide = new Guide(0, 3); guide = new Guide(1, 5); guide = new Guide(2, 3); guide = new Guide(3, 7); guide = new Guide(4, 4);
+        guide = new Guide(5, 4); guide = new Guide(6, 5); guide = new Guide(7, 6); guide = new Guide(8, 4); guide = new Guide(9, 4); 
     }
 }

@@ -16,13 +16,13 @@ public partial class Herfei : MonoBehaviour
         // Cell 29 appears in v11_tool, so the starting hint lands on a letter.
         List<int> auto_show11 = new List<int> { 29 };
 
-        LevelInfo depari = new LevelInfo("315");
-        LevelShaper Shapeh = new LevelShaper( v11_tool , v11_herf, auto_show11);
-        TagList ChezMamnoe = new TagList( v11_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("315");
+        LevelShaper levelShaper = new LevelShaper( v11_tool , v11_herf, auto_show11);
+        TagList tagList = new TagList( v11_tool );
+        OptionList optionList = new OptionList();
 
         // Words are numbered 0 to 8. Each assignment discards the previous Guide reference.
-        Guide jahat = new Guide(0, 4); jahat = new Guide(1, 5); jahat = new Guide(2, 9); jahat = new Guide(3, 4); jahat = new Guide(4, 4);
-        jahat = new Guide(5, 7); jahat = new Guide(6, 5); jahat = new Guide(7, 4); jahat = new Guide(8, 3); 
+        Guide guide = new Guide(0, 4); guide = new Guide(1, 5); guide = new Guide(2, 9); guide = new Guide(3, 4); guide = new Guide(4, 4);
+        guide = new Guide(5, 7); guide = new Guide(6, 5); guide = new Guide(7, 4); guide = new Guide(8, 3); 
     }
 }

@@ -16,14 +16,14 @@ public partial class Herfei : MonoBehaviour
         // The hint cell 17 is one of the cells in v12_tool.
         List<int> auto_show12 = new List<int> { 17 };
 
-        LevelInfo depari = new LevelInfo("316");
-        LevelShaper Shapeh = new LevelShaper( v12_tool , v12_herf, auto_show12);
-        TagList ChezMamnoe = new TagList( v12_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("316");
+        LevelShaper levelShaper = new LevelShaper( v12_tool , v12_herf, auto_show12);
+        TagList tagList = new TagList( v12_tool );
+        OptionList optionList = new OptionList();
 
         // Guides 1 and 4 take a third argument. Indices run 0 to 7, and only the final Guide
-        // remains in jahat.
-        Guide jahat = new Guide(0, 4); jahat = new Guide(1, 2, 3); jahat = new Guide(2, 5); jahat = new Guide(3, 6);
-        jahat = new Guide(4, 3, 4); jahat = new Guide(5, 5); jahat = new Guide(6, 4);  jahat = new Guide(7, 3);
+        // remains in guide.
+        Guide guide = new Guide(0, 4); guide = new Guide(1, 2, 3); guide = new Guide(2, 5); guide = new Guide(3, 6);
+        guide = new Guide(4, 3, 4); guide = new Guide(5, 5); guide = new Guide(6, 4);  guide = new Guide(7, 3);
     }
 }

@@ -16,13 +16,13 @@ public partial class Herfei : MonoBehaviour
         // Cell 58 is in v13_tool, so the hint reveals a letter.
         List<int> auto_show13 = new List<int> { 58 };
 
-        LevelInfo depari = new LevelInfo("317");
-        LevelShaper Shapeh = new LevelShaper( v13_tool , v13_herf, auto_show13);
-        TagList ChezMamnoe = new TagList( v13_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("317");
+        LevelShaper levelShaper = new LevelShaper( v13_tool , v13_herf, auto_show13);
+        TagList tagList = new TagList( v13_tool );
+        OptionList optionList = new OptionList();
 
-        // Nine words, indexed 0 to 8, each with two arguments. jahat ends with the last Guide.
-        Guide jahat = new Guide(0, 4); jahat = new Guide(1, 5); jahat = new Guide(2, 4); jahat = new Guide(3, 5);
-        jahat = new Guide(4, 3); jahat = new Guide(5, 7); jahat = new Guide(6, 4); jahat = new Guide(7, 3); jahat = new Guide(8, 4);  
+        // Nine words, indexed 0 to 8, each with two arguments. guide ends with the last Guide.
+        Guide guide = new Guide(0, 4); guide = new Guide(1, 5); guide = new Guide(2, 4); guide = new Guide(3, 5);
+        guide = new Guide(4, 3); guide = new Guide(5, 7); guide = new Guide(6, 4); guide = new Guide(7, 3); guide = new Guide(8, 4);  
     }
 }

@@ -16,13 +16,13 @@ public partial class Herfei : MonoBehaviour
         // The hint cell 98 is in v14_tool.
         List<int> auto_show14 = new List<int> { 98 };
 
-        LevelInfo depari = new LevelInfo("318");
-        LevelShaper Shapeh = new LevelShaper( v14_tool , v14_herf, auto_show14);
-        TagList ChezMamnoe = new TagList( v14_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("318");
+        LevelShaper levelShaper = new LevelShaper( v14_tool , v14_herf, auto_show14);
+        TagList tagList = new TagList( v14_tool );
+        OptionList optionList = new OptionList();
 
-        // Guide 2 takes a third argument. Words run 0 to 6, and each assignment replaces jahat.
-        Guide jahat = new Guide(0, 7); jahat = new Guide(1, 5);  jahat = new Guide(2, 2, 3); jahat = new Guide(3, 5); jahat = new Guide(4, 6);
-        jahat = new Guide(5, 5); jahat = new Guide(6, 4); 
+        // Guide 2 takes a third argument. Words run 0 to 6, and each assignment replaces guide.
+        Guide guide = new Guide(0, 7); guide = new Guide(1, 5);  guide = new Guide(2, 2, 3); guide = new Guide(3, 5); guide = new Guide(4, 6);
+        guide = new Guide(5, 5); guide = new Guide(6, 4); 
     }
 }

@@ -17,13 +17,13 @@ public partial class Herfei : MonoBehaviour
         // Cell 65 is present in v15_tool, so the hint shows a letter.
         List<int> auto_show15 = new List<int> { 65 };
 
-        LevelInfo depari = new LevelInfo("319");
-        LevelShaper Shapeh = new LevelShaper( v15_tool , v15_herf, auto_show15);
-        TagList ChezMamnoe = new TagList( v15_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("319");
+        LevelShaper levelShaper = new LevelShaper( v15_tool , v15_herf, auto_show15);
+        TagList tagList = new TagList( v15_tool );
+        OptionList optionList = new OptionList();
         
-        // Words 0 to 6. Guide 5 has an extra argument, and jahat keeps only the last Guide.
-        Guide jahat = new Guide(0, 5); jahat = new Guide(1, 3); jahat = new Guide(2, 5); jahat = new Guide(3, 8); jahat = new Guide(4, 4);
-        jahat = new Guide(5, 3 ,6); jahat = new Guide(6, 5);  
+        // Words 0 to 6. Guide 5 has an extra argument, and guide keeps only the last Guide.
+        Guide guide = new Guide(0, 5); guide = new Guide(1, 3); guide = new Guide(2, 5); guide = new Guide(3, 8); guide = new Guide(4, 4);
+        guide = new Guide(5, 3 ,6); guide = new Guide(6, 5);  
     }
 }

@@ -16,14 +16,14 @@ public partial class Herfei : MonoBehaviour
         // Cell 43 appears in v16_tool, so the hint reveals a letter.
         List<int> auto_show16 = new List<int> { 43 };
 
-        LevelInfo depari = new LevelInfo("320");
-        LevelShaper Shapeh = new LevelShaper( v16_tool , v16_herf, auto_show16);
-        TagList ChezMamnoe = new TagList( v16_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("320");
+        LevelShaper levelShaper = new LevelShaper( v16_tool , v16_herf, auto_show16);
+        TagList tagList = new TagList( v16_tool );
+        OptionList optionList = new OptionList();
 
         // Guides 1 and 5 take three arguments. Indices run 0 to 7, and each assignment overwrites
-        // jahat.
-        Guide jahat = new Guide(0, 6); jahat = new Guide(1, 4, 7); jahat = new Guide(2, 3); jahat = new Guide(3, 4);
-        jahat = new Guide(4, 4); jahat = new Guide(5, 4, 3); jahat = new Guide(6, 4); jahat = new Guide(7, 3); 
+        // guide.
+        Guide guide = new Guide(0, 6); guide = new Guide(1, 4, 7); guide = new Guide(2, 3); guide = new Guide(3, 4);
+        guide = new Guide(4, 4); guide = new Guide(5, 4, 3); guide = new Guide(6, 4); guide = new Guide(7, 3); 
     }
 }

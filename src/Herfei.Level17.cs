@@ -16,14 +16,14 @@ public partial class Herfei : MonoBehaviour
         // The hint cell 48 is in v17_tool.
         List<int> auto_show17 = new List<int> { 48 };
 
-        LevelInfo depari = new LevelInfo("321");
-        LevelShaper Shapeh = new LevelShaper( v17_tool , v17_herf, auto_show17);
-        TagList ChezMamnoe = new TagList( v17_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("321");
+        LevelShaper levelShaper = new LevelShaper( v17_tool , v17_herf, auto_show17);
+        TagList tagList = new TagList( v17_tool );
+        OptionList optionList = new OptionList();
 
-        // Guides 1, 4 and 7 carry a third argument. Words are numbered 0 to 8, and jahat retains
+        // Guides 1, 4 and 7 carry a third argument. Words are numbered 0 to 8, and guide retains
         // only the final Guide.
-        Guide jahat = new Guide(0, 3); jahat = new Guide(1, 4, 4); jahat = new Guide(2, 4); jahat = new Guide(3, 7);
-        jahat = new Guide(4, 4, 5); jahat = new Guide(5, 4); jahat = new Guide(6, 5); jahat = new Guide(7, 4, 3); jahat = new Guide(8, 3);  
+        Guide guide = new Guide(0, 3); guide = new Guide(1, 4, 4); guide = new Guide(2, 4); guide = new Guide(3, 7);
+        guide = new Guide(4, 4, 5); guide = new Guide(5, 4); guide = new Guide(6, 5); guide = new Guide(7, 4, 3); guide = new Guide(8, 3);  
     }
 }

@@ -17,14 +17,14 @@ public partial class Herfei : MonoBehaviour
         // Cell 57 is listed in v18_tool, so the hint shows a letter.
         List<int> auto_show18 = new List<int> { 57 };
 
-        LevelInfo depari = new LevelInfo("322");
-        LevelShaper Shapeh = new LevelShaper( v18_tool , v18_herf, auto_show18);
-        TagList ChezMamnoe = new TagList( v18_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("322");
+        LevelShaper levelShaper = new LevelShaper( v18_tool , v18_herf, auto_show18);
+        TagList tagList = new TagList( v18_tool );
+        OptionList optionList = new OptionList();
 
         // Guides 1 and 7 use three arguments. Indices run 0 to 9, and each Guide replaces the
-        // previous one in jahat.
-        Guide jahat = new Guide(0, 3); jahat = new Guide(1, 4, 3); jahat = new Guide(2, 4); jahat = new Guide(3, 5); jahat = new Guide(4, 6); 
-        jahat = new Guide(5, 3); jahat = new Guide(6, 5); jahat = new Guide(7, 3, 4); jahat = new Guide(8, 3); jahat = new Guide(9, 3);
+        // previous one in guide.
+        Guide guide = new Guide(0, 3); guide = new Guide(1, 4, 3); guide = new Guide(2, 4); guide = new Guide(3, 5); guide = new Guide(4, 6); 
+        guide = new Guide(5, 3); guide = new Guide(6, 5); guide = new Guide(7, 3, 4); guide = new Guide(8, 3); guide = new Guide(9, 3);
     }
 }

@@ -16,13 +16,13 @@ public partial class Herfei : MonoBehaviour
         // Cell 29 belongs to v19_tool.
         List<int> auto_show19 = new List<int> { 29 };
 
-        LevelInfo depari = new LevelInfo("323");
-        LevelShaper Shapeh = new LevelShaper( v19_tool , v19_herf, auto_show19);
-        TagList ChezMamnoe = new TagList( v19_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("323");
+        LevelShaper levelShaper = new LevelShaper( v19_tool , v19_herf, auto_show19);
+        TagList tagList = new TagList( v19_tool );
+        OptionList optionList = new OptionList();
 
-        // Guides 0 and 5 take a third argument. Words 0 to 6, with jahat ending on the last Guide.
-        Guide jahat = new Guide(0, 4, 3); jahat = new Guide(1, 7); jahat = new Guide(2, 5); jahat = new Guide(3, 3); 
-        jahat = new Guide(4, 6); jahat = new Guide(5, 2, 6); jahat = new Guide(6, 4);
+        // Guides 0 and 5 take a third argument. Words 0 to 6, with guide ending on the last Guide.
+        Guide guide = new Guide(0, 4, 3); guide = new Guide(1, 7); guide = new Guide(2, 5); guide = new Guide(3, 3); 
+        guide = new Guide(4, 6); guide = new Guide(5, 2, 6); guide = new Guide(6, 4);
     }
 }

@@ -16,14 +16,14 @@ public partial class Herfei : MonoBehaviour
         // Cell 28 is listed in v2_tool, so the starting hint falls on a lettered cell.
         List<int> auto_show2 = new List<int> { 28 };
 
-        LevelInfo depari = new LevelInfo("305");
-        LevelShaper Shapeh = new LevelShaper( v2_tool , v2_herf, auto_show2);
-        TagList ChezMamnoe = new TagList( v2_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("305");
+        LevelShaper levelShaper = new LevelShaper( v2_tool , v2_herf, auto_show2);
+        TagList tagList = new TagList( v2_tool );
+        OptionList optionList = new OptionList();
 
         // Guide 4 passes a third argument while the others pass two. Indices run 0 to 7, and only
-        // the last Guide stays in jahat.
-        Guide jahat = new Guide(0, 4); jahat = new Guide(1, 3); jahat = new Guide(2, 4); jahat = new Guide(3, 6); jahat = new Guide(4, 4, 4);
-        jahat = new Guide(5, 4); jahat = new Guide(6, 6); jahat = new Guide(7, 4);
+        // the last Guide stays in guide.
+        Guide guide = new Guide(0, 4); guide = new Guide(1, 3); guide = new Guide(2, 4); guide = new Guide(3, 6); guide = new Guide(4, 4, 4);
+        guide = new Guide(5, 4); guide = new Guide(6, 6); guide = new Guide(7, 4);
     }
 }

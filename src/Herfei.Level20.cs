@@ -15,14 +15,14 @@ public partial class Herfei : MonoBehaviour
         // The hint cell 16 is in v20_tool, so the reveal lands on a letter.
         List<int> auto_show20 = new List<int> { 16 };
 
-        LevelInfo depari = new LevelInfo("324");
-        LevelShaper Shapeh = new LevelShaper( v20_tool , v20_herf, auto_show20);
-        TagList ChezMamnoe = new TagList( v20_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("324");
+        LevelShaper levelShaper = new LevelShaper( v20_tool , v20_herf, auto_show20);
+        TagList tagList = new TagList( v20_tool );
+        OptionList optionList = new OptionList();
         
         // Five of the seven Guides take a third argument. Indices run 0 to 6, and only the last
-        // Guide stays in jahat.
-        Guide jahat = new Guide(0, 4, 5); jahat = new Guide(1, 3); jahat = new Guide(2, 7); jahat = new Guide(3, 3, 3); jahat = new Guide(4, 4, 2);
-        jahat = new Guide(5, 5, 4); jahat = new Guide(6, 3);  
+        // Guide stays in guide.
+        Guide guide = new Guide(0, 4, 5); guide = new Guide(1, 3); guide = new Guide(2, 7); guide = new Guide(3, 3, 3); guide = new Guide(4, 4, 2);
+        guide = new Guide(5, 5, 4); guide = new Guide(6, 3);  
     }
 }

@@ -17,14 +17,14 @@ public partial class Herfei : MonoBehaviour
         // Cell 62 is one of the cells in v21_tool.
         List<int> auto_show21 = new List<int> { 62 };
 
-        LevelInfo depari = new LevelInfo("325");
-        LevelShaper Shapeh = new LevelShaper( v21_tool , v21_herf, auto_show21);
-        TagList ChezMamnoe = new TagList( v21_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("325");
+        LevelShaper levelShaper = new LevelShaper( v21_tool , v21_herf, auto_show21);
+        TagList tagList = new TagList( v21_tool );
+        OptionList optionList = new OptionList();
 
         // Words 0 to 8, with word 7 of length 9. Every assignment replaces the Guide held by
-        // jahat.
-        Guide jahat = new Guide(0, 5); jahat = new Guide(1, 3); jahat = new Guide(2, 5); jahat = new Guide(3, 4); jahat = new Guide(4, 4); 
-        jahat = new Guide(5, 4); jahat = new Guide(6, 5); jahat = new Guide(7, 9); jahat = new Guide(8, 5); 
+        // guide.
+        Guide guide = new Guide(0, 5); guide = new Guide(1, 3); guide = new Guide(2, 5); guide = new Guide(3, 4); guide = new Guide(4, 4); 
+        guide = new Guide(5, 4); guide = new Guide(6, 5); guide = new Guide(7, 9); guide = new Guide(8, 5); 
     }
 }

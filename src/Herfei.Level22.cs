@@ -16,14 +16,14 @@ public partial class Herfei : MonoBehaviour
         // The hint cell 75 appears in v22_tool.
         List<int> auto_show22 = new List<int> { 75 };
 
-        LevelInfo depari = new LevelInfo("326");
-        LevelShaper Shapeh = new LevelShaper( v22_tool , v22_herf, auto_show22);
-        TagList ChezMamnoe = new TagList( v22_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("326");
+        LevelShaper levelShaper = new LevelShaper( v22_tool , v22_herf, auto_show22);
+        TagList tagList = new TagList( v22_tool );
+        OptionList optionList = new OptionList();
 
-        // Guides 2 and 6 carry a third argument. Words run 0 to 7, and jahat keeps only the final
+        // Guides 2 and 6 carry a third argument. Words run 0 to 7, and guide keeps only the final
         // Guide.
-        Guide jahat = new Guide(0, 7); jahat = new Guide(1, 3); jahat = new Guide(2, 4, 3); jahat = new Guide(3, 6); jahat = new Guide(4, 9); 
-        jahat = new Guide(5, 3); jahat = new Guide(6, 4, 3); jahat = new Guide(7, 5); 
+        Guide guide = new Guide(0, 7); guide = new Guide(1, 3); guide = new Guide(2, 4, 3); guide = new Guide(3, 6); guide = new Guide(4, 9); 
+        guide = new Guide(5, 3); guide = new Guide(6, 4, 3); guide = new Guide(7, 5); 
     }
 }

@@ -17,13 +17,13 @@ public partial class Herfei : MonoBehaviour
         // Cell 88 is present in v23_tool, so the hint reveals a letter.
         List<int> auto_show23 = new List<int> { 88 };
 
-        LevelInfo depari = new LevelInfo("327");
-        LevelShaper Shapeh = new LevelShaper( v23_tool , v23_herf, auto_show23);
-        TagList ChezMamnoe = new TagList( v23_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("327");
+        LevelShaper levelShaper = new LevelShaper( v23_tool , v23_herf, auto_show23);
+        TagList tagList = new TagList( v23_tool );
+        OptionList optionList = new OptionList();
 
-        // Guide 4 takes three arguments. Indices run 0 to 6, and each assignment overwrites jahat.
-        Guide jahat = new Guide(0, 4); jahat = new Guide(1, 7);  jahat = new Guide(2, 4); jahat = new Guide(3, 8); jahat = new Guide(4, 5, 3);
-        jahat = new Guide(5, 3); jahat = new Guide(6, 6);  
+        // Guide 4 takes three arguments. Indices run 0 to 6, and each assignment overwrites guide.
+        Guide guide = new Guide(0, 4); guide = new Guide(1, 7);  guide = new Guide(2, 4); guide = new Guide(3, 8); guide = new Guide(4, 5, 3);
+        guide = new Guide(5, 3); guide = new Guide(6, 6);  
     }
 }

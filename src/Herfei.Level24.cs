@@ -16,14 +16,14 @@ public partial class Herfei : MonoBehaviour
         // The hint cell 80 is in v24_tool.
         List<int> auto_show24 = new List<int> { 80 };
 
-        LevelInfo depari = new LevelInfo("328");
-        LevelShaper Shapeh = new LevelShaper( v24_tool , v24_herf, auto_show24);
-        TagList ChezMamnoe = new TagList( v24_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("328");
+        LevelShaper levelShaper = new LevelShaper( v24_tool , v24_herf, auto_show24);
+        TagList tagList = new TagList( v24_tool );
+        OptionList optionList = new OptionList();
 
         // Guides 1 and 7 have a third argument. Words 0 to 7, and only the final Guide remains in
-        // jahat.
-        Guide jahat = new Guide(0, 5); jahat = new Guide(1, 5, 3); jahat = new Guide(2, 5); jahat = new Guide(3, 3); jahat = new Guide(4, 3);
-        jahat = new Guide(5, 6); jahat = new Guide(6, 5); jahat = new Guide(7, 3, 3);  
+        // guide.
+        Guide guide = new Guide(0, 5); guide = new Guide(1, 5, 3); guide = new Guide(2, 5); guide = new Guide(3, 3); guide = new Guide(4, 3);
+        guide = new Guide(5, 6); guide = new Guide(6, 5); guide = new Guide(7, 3, 3);  
     }
 }

@@ -16,13 +16,13 @@ public partial class Herfei : MonoBehaviour
         // Cell 45 is listed in v25_tool, so the hint shows a letter.
         List<int> auto_show25 = new List<int> { 45 };
 
-        LevelInfo depari = new LevelInfo("329");
-        LevelShaper Shapeh = new LevelShaper( v25_tool , v25_herf, auto_show25);
-        TagList ChezMamnoe = new TagList( v25_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("329");
+        LevelShaper levelShaper = new LevelShaper( v25_tool , v25_herf, auto_show25);
+        TagList tagList = new TagList( v25_tool );
+        OptionList optionList = new OptionList();
 
-        // Guides 2 and 4 use a third argument. Indices run 0 to 6, and jahat ends holding Guide 6.
-        Guide jahat = new Guide(0, 3); jahat = new Guide(1, 5); jahat = new Guide(2, 2, 4); jahat = new Guide(3, 4); jahat = new Guide(4, 3, 5);
-        jahat = new Guide(5, 6); jahat = new Guide(6, 4); 
+        // Guides 2 and 4 use a third argument. Indices run 0 to 6, and guide ends holding Guide 6.
+        Guide guide = new Guide(0, 3); guide = new Guide(1, 5); guide = new Guide(2, 2, 4); guide = new Guide(3, 4); guide = new Guide(4, 3, 5);
+        guide = new Guide(5, 6); guide = new Guide(6, 4); 
     }
 }

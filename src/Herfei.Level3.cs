@@ -17,14 +17,14 @@ public partial class Herfei : MonoBehaviour
         // Cell 43 appears in v3_tool, so the hint reveals a real letter.
         List<int> auto_show3 = new List<int> { 43 };
 
-        LevelInfo depari = new LevelInfo("306");
-        LevelShaper Shapeh = new LevelShaper( v3_tool , v3_herf, auto_show3);
-        TagList ChezMamnoe = new TagList( v3_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("306");
+        LevelShaper levelShaper = new LevelShaper( v3_tool , v3_herf, auto_show3);
+        TagList tagList = new TagList( v3_tool );
+        OptionList optionList = new OptionList();
 
-        // Words are indexed 0 to 8. Guide 7 takes an extra argument, and jahat holds only the
+        // Words are indexed 0 to 8. Guide 7 takes an extra argument, and guide holds only the
         // final Guide.
-        Guide jahat = new Guide(0, 4); jahat = new Guide(1, 4); jahat = new Guide(2, 7); jahat = new Guide(3, 3); jahat = new Guide(4, 4);
-        jahat = new Guide(5, 3); jahat = new Guide(6, 5); jahat = new Guide(7, 5, 3); jahat = new Guide(8, 4); 
+        Guide guide = new Guide(0, 4); guide = new Guide(1, 4); guide = new Guide(2, 7); guide = new Guide(3, 3); guide = new Guide(4, 4);
+        guide = new Guide(5, 3); guide = new Guide(6, 5); guide = new Guide(7, 5, 3); guide = new Guide(8, 4); 
     }
 }

@@ -16,14 +16,14 @@ public partial class Herfei : MonoBehaviour
         // The hint cell is 62, which is present in v4_tool.
         List<int> auto_show4 = new List<int> { 62 };
 
-        LevelInfo depari = new LevelInfo("308");
-        LevelShaper Shapeh = new LevelShaper( v4_tool , v4_herf, auto_show4);
-        TagList ChezMamnoe = new TagList( v4_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("308");
+        LevelShaper levelShaper = new LevelShaper( v4_tool , v4_herf, auto_show4);
+        TagList tagList = new TagList( v4_tool );
+        OptionList optionList = new OptionList();
 
         // Words 0 to 6. The lengths include 9 for word 4, and each assignment replaces the
-        // previous Guide in jahat.
-        Guide jahat = new Guide(0, 3); jahat = new Guide(1, 7); jahat = new Guide(2, 5); jahat = new Guide(3, 4); jahat = new Guide(4, 9);
-        jahat = new Guide(5, 6); jahat = new Guide(6, 4); 
+        // previous Guide in guide.
+        Guide guide = new Guide(0, 3); guide = new Guide(1, 7); guide = new Guide(2, 5); guide = new Guide(3, 4); guide = new Guide(4, 9);
+        guide = new Guide(5, 6); guide = new Guide(6, 4); 
     }
 }

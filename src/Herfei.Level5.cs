@@ -17,14 +17,14 @@ public partial class Herfei : MonoBehaviour
         // Cell 76 is in v5_tool, so the starting reveal lands on a letter.
         List<int> auto_show5 = new List<int> { 76 };
 
-        LevelInfo depari = new LevelInfo("309");
-        LevelShaper Shapeh = new LevelShaper( v5_tool , v5_herf, auto_show5);
-        TagList ChezMamnoe = new TagList( v5_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("309");
+        LevelShaper levelShaper = new LevelShaper( v5_tool , v5_herf, auto_show5);
+        TagList tagList = new TagList( v5_tool );
+        OptionList optionList = new OptionList();
 
-        // Guides cover words 0 to 7, all with two arguments. jahat ends holding only the last
+        // Guides cover words 0 to 7, all with two arguments. guide ends holding only the last
         // Guide.
-        Guide jahat = new Guide(0, 5); jahat = new Guide(1, 6); jahat = new Guide(2, 4); jahat = new Guide(3, 4); jahat = new Guide(4, 6);
-        jahat = new Guide(5, 5); jahat = new Guide(6, 6); jahat = new Guide(7, 3); 
+        Guide guide = new Guide(0, 5); guide = new Guide(1, 6); guide = new Guide(2, 4); guide = new Guide(3, 4); guide = new Guide(4, 6);
+        guide = new Guide(5, 5); guide = new Guide(6, 6); guide = new Guide(7, 3); 
     }
 }

@@ -16,14 +16,14 @@ public partial class Herfei : MonoBehaviour
         // The hint is cell 52, which is part of v6_tool.
         List<int> auto_show6 = new List<int> { 52 };
 
-        LevelInfo depari = new LevelInfo("310");
-        LevelShaper Shapeh = new LevelShaper( v6_tool , v6_herf, auto_show6);
-        TagList ChezMamnoe = new TagList( v6_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("310");
+        LevelShaper levelShaper = new LevelShaper( v6_tool , v6_herf, auto_show6);
+        TagList tagList = new TagList( v6_tool );
+        OptionList optionList = new OptionList();
 
-        // Guide 2 uses a third argument. Words are numbered 0 to 7, and jahat retains only the
+        // Guide 2 uses a third argument. Words are numbered 0 to 7, and guide retains only the
         // last Guide.
-        Guide jahat = new Guide(0, 4); jahat = new Guide(1, 4); jahat = new Guide(2, 2, 7); jahat = new Guide(3, 4); jahat = new Guide(4, 4);
-        jahat = new Guide(5, 5); jahat = new Guide(6, 3); jahat = new Guide(7, 5); 
+        Guide guide = new Guide(0, 4); guide = new Guide(1, 4); guide = new Guide(2, 2, 7); guide = new Guide(3, 4); guide = new Guide(4, 4);
+        guide = new Guide(5, 5); guide = new Guide(6, 3); guide = new Guide(7, 5); 
     }
 }

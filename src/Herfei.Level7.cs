@@ -17,13 +17,13 @@ public partial class Herfei : MonoBehaviour
         // Cell 43 is listed in v7_tool, so the starting hint shows a letter.
         List<int> auto_show7 = new List<int> { 43 };
 
-        LevelInfo depari = new LevelInfo("311");
-        LevelShaper Shapeh = new LevelShaper( v7_tool , v7_herf, auto_show7);
-        TagList ChezMamnoe = new TagList( v7_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("311");
+        LevelShaper levelShaper = new LevelShaper( v7_tool , v7_herf, auto_show7);
+        TagList tagList = new TagList( v7_tool );
+        OptionList optionList = new OptionList();
 
-        // Words run 0 to 7 with lengths up to 8. Each new Guide replaces the one held in jahat.
-        Guide jahat = new Guide(0, 6); jahat = new Guide(1, 4); jahat = new Guide(2, 8); jahat = new Guide(3, 5); jahat = new Guide(4, 7);
-        jahat = new Guide(5, 6); jahat = new Guide(6, 8); jahat = new Guide(7, 4); 
+        // Words run 0 to 7 with lengths up to 8. Each new Guide replaces the one held in guide.
+        Guide guide = new Guide(0, 6); guide = new Guide(1, 4); guide = new Guide(2, 8); guide = new Guide(3, 5); guide = new Guide(4, 7);
+        guide = new Guide(5, 6); guide = new Guide(6, 8); guide = new Guide(7, 4); 
     }
 }

@@ -18,13 +18,13 @@ public partial class Herfei : MonoBehaviour
         // The hint cell 15 is in v8_tool.
         List<int> auto_show8 = new List<int> { 15 };
 
-        LevelInfo depari = new LevelInfo("312");
-        LevelShaper Shapeh = new LevelShaper( v8_tool , v8_herf, auto_show8);
-        TagList ChezMamnoe = new TagList( v8_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("312");
+        LevelShaper levelShaper = new LevelShaper( v8_tool , v8_herf, auto_show8);
+        TagList tagList = new TagList( v8_tool );
+        OptionList optionList = new OptionList();
 
-        // Words 0 to 7, each given two arguments. Only the final Guide stays referenced by jahat.
-        Guide jahat = new Guide(0, 6); jahat = new Guide(1, 5); jahat = new Guide(2, 8); jahat = new Guide(3, 6); jahat = new Guide(4, 6);
-        jahat = new Guide(5, 6); jahat = new Guide(6, 7); jahat = new Guide(7, 4); 
+        // Words 0 to 7, each given two arguments. Only the final Guide stays referenced by guide.
+        Guide guide = new Guide(0, 6); guide = new Guide(1, 5); guide = new Guide(2, 8); guide = new Guide(3, 6); guide = new Guide(4, 6);
+        guide = new Guide(5, 6); guide = new Guide(6, 7); guide = new Guide(7, 4); 
     }
 }

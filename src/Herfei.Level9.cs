@@ -16,14 +16,14 @@ public partial class Herfei : MonoBehaviour
         // Cell 67 belongs to v9_tool, so the hint reveals a lettered cell.
         List<int> auto_show9 = new List<int> { 67 };
 
-        LevelInfo depari = new LevelInfo("313");
-        LevelShaper Shapeh = new LevelShaper( v9_tool , v9_herf, auto_show9);
-        TagList ChezMamnoe = new TagList( v9_tool );
-        OptionList StoreInfo = new OptionList();
+        LevelInfo levelInfo = new LevelInfo("313");
+        LevelShaper levelShaper = new LevelShaper( v9_tool , v9_herf, auto_show9);
+        TagList tagList = new TagList( v9_tool );
+        OptionList optionList = new OptionList();
 
-        // Guide 0 carries a third argument. Word indices must stay continuous, and jahat ends with
+        // Guide 0 carries a third argument. Word indices must stay continuous, and guide ends with
         // Guide 9.
-        Guide jahat = new Guide(0, 5, 4); jahat = new Guide(1, 3); jahat = new Guide(2, 5); jahat = new Guide(3, 5); jahat = new Guide(4, 3);
-        jahat = new Guide(5, 5); jahat = new Guide(6, 5); jahat = new Guide(7, 3); jahat = new Guide(8, 6); jahat = new Guide(9, 5); 
+        Guide guide = new Guide(0, 5, 4); guide = new Guide(1, 3); guide = new Guide(2, 5); guide = new Guide(3, 5); guide = new Guide(4, 3);
+        guide = new Guide(5, 5); guide = new Guide(6, 5); guide = new Guide(7, 3); guide = new Guide(8, 6); guide = new Guide(9, 5); 
     }
 }
