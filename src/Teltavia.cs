@@ -2,9 +2,9 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Each LevelN method builds one puzzle level from fixed data. emptyIndices names the occupied grid
-/// cells and alphabet gives the letter for each one, position by position. The holes list picks the
-/// three cells the player has to fill. The Guide calls describe the words in order.
+/// Each LevelN method builds one puzzle level from fixed data. cells names the occupied grid cells
+/// and alphabet gives the letter for each one, position by position. The shownCells list picks the
+/// three cells that start with their letter shown. The Guide calls describe the words in order.
 /// </summary>
 public class Teltavia : MonoBehaviour
 {
@@ -18,22 +18,22 @@ public class Teltavia : MonoBehaviour
             // Cell indices are ascending here, and alphabet is read against this array position by
             // position. Inserting or removing a cell shifts every later letter unless alphabet is
             // changed at the same place.
-            int[] emptyIndices = { 0, 1, 2, 3, 8, 14, 20, 25, 26, 27, 32, 38, 40, 41, 42, 43, 44, 46, 50, 56, 58, 62, 64, 65, 66, 67, 68, 69, 70, 74, 75, 76, 80, 88, 100, 101, 102 };
-            // Parallel to emptyIndices: alphabet[i] is the letter of cell emptyIndices[i]. For
+            int[] cells = { 0, 1, 2, 3, 8, 14, 20, 25, 26, 27, 32, 38, 40, 41, 42, 43, 44, 46, 50, 56, 58, 62, 64, 65, 66, 67, 68, 69, 70, 74, 75, 76, 80, 88, 100, 101, 102 };
+            // Parallel to cells: alphabet[i] is the letter of cell cells[i]. For
             // example, cell 32 is the eleventh entry (index 10), so its letter is alphabet[10].
             string[] alphabet = { "ب", "و", "ت", "ه", "ق", "ی", "ل", "م", "و", "ج", "ع", "پ", "پ", "ر", "ن", "د", "ه", "س", "ش", "ش", "ط", "ن", "د", "ر", "خ", "ت", "ن", "خ", "ل", "ا", "ب", "ر", "ی", "ی", "ا", "ف", "ق" };
 
-            // Each hole is one of the cells listed in emptyIndices, so a letter exists for it in
-            // alphabet. A hole index that is not in that array has no letter to compare against.
-            List<int> holesIndices = new List<int> { 32, 38, 65 };
+            // Each shown cell is one of the cells listed in cells, so a letter exists for it in
+            // alphabet. A shown cell that is not in that array has no letter to show.
+            List<int> shownCells = new List<int> { 32, 38, 65 };
 
             // Build order: the level label first, then the grid shape from cells, letters and
-            // holes, then tags keyed by the same cell array, then the option list.
+            // shown cells, then tags keyed by the same cell array, then the option list.
             LevelInfo info = new LevelInfo("61");
-            LevelShaper levelShaper = new LevelShaper(emptyIndices, alphabet, holesIndices);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
             // TagList gets the same cell array as LevelShaper, so both work from one set of
             // occupied cells.
-            TagList tagList = new TagList(emptyIndices);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             // The first Guide argument counts up from 0 with no gaps in every level. The second
@@ -65,20 +65,20 @@ public class Teltavia : MonoBehaviour
 
     /// <summary>
     /// Level2 sets up the level labelled "62". It follows the same layout as Level1: cells,
-    /// letters, three holes, then the word guides.
+    /// letters, three shown cells, then the word guides.
     /// </summary>
     public void Level2()
         {
             // These 28 cells pair one-to-one with the 28 letters below.
-            int[] empty = {23,26,27,28,31,35,40,43,47,52,55,56,57,58,59,64,67,70,72,73,74,75,76,77,78,79,82,91};
+            int[] cells = {23,26,27,28,31,35,40,43,47,52,55,56,57,58,59,64,67,70,72,73,74,75,76,77,78,79,82,91};
             string[] alphabet = {"ن","س","ن","گ","ب","ر","و","ا","د","ر","ز","ر","ا","ف","ه","خ","د","ی","ع","ک","س","گ","ر","و","ه","ی","ل","د"};
 
-            // All three holes (52, 57, 74) appear in the cell list above.
-            List<int> holse = new List<int>{52,57,74};
+            // All three shown cells (52, 57, 74) appear in the cell list above.
+            List<int> shownCells = new List<int>{52,57,74};
 
             LevelInfo info = new LevelInfo("62");
-            LevelShaper shaper = new LevelShaper(empty, alphabet, holse);
-            TagList tagl = new TagList(empty);
+            LevelShaper shaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagl = new TagList(cells);
             OptionList option = new OptionList();
 
             Guide guid;
@@ -102,15 +102,15 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level3()
         {
-            int[] empty = {8,15,17,18,19,20,21,24,25,26,27,28,32,39,44,50,51,52,53,54,55,56,57,58,65,68,77,78,79,89};
+            int[] cells = {8,15,17,18,19,20,21,24,25,26,27,28,32,39,44,50,51,52,53,54,55,56,57,58,65,68,77,78,79,89};
             string[] alphabet = {"ر","ب","پ","ر","و","ا","ز","آ","س","م","ا","ن","ه","ز","ر","ع","ی","ن","ک","م","ح","ا","ف","ظ","ل","ه","ا","ب","ر","ه"};
 
             // Holes 19, 26 and 57 are all occupied cells in this level.
-            List<int> holse = new List<int>{19,26,57};
+            List<int> shownCells = new List<int>{19,26,57};
 
             LevelInfo info = new LevelInfo("63");
-            LevelShaper shaper = new LevelShaper(empty, alphabet, holse);
-            TagList tagl = new TagList(empty);
+            LevelShaper shaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagl = new TagList(cells);
             OptionList option = new OptionList();
 
             Guide guid;
@@ -132,14 +132,14 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level4()
         {
-            int[] empty = {2,10,14,22,24,25,26,27,28,29,34,38,46,50,51,52,53,54,55,56,57,58,62,67,70,74,78,79,80,86,91,98};
+            int[] cells = {2,10,14,22,24,25,26,27,28,29,34,38,46,50,51,52,53,54,55,56,57,58,62,67,70,74,78,79,80,86,91,98};
             string[] alphabet = {"ش","ذ","ر","ر","ن","ع","ل","ب","ک","ی","ه","و","ب","ک","ل","ا","ه","ش","ک","ا","ر","ی","ه","ل","ن","ل","پ","ی","پ","م","د","ز"};
 
-            List<int> holse = new List<int>{25,46,53};
+            List<int> shownCells = new List<int>{25,46,53};
 
             LevelInfo info = new LevelInfo("64");
-            LevelShaper shaper = new LevelShaper(empty, alphabet, holse);
-            TagList tagl = new TagList(empty);
+            LevelShaper shaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagl = new TagList(cells);
             OptionList option = new OptionList();
 
             Guide guid;
@@ -162,14 +162,14 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level5()
         {
-            int[] empty = {6,18,20,26,27,28,29,30,32,40,44,51,52,53,54,55,56,64,76,77,78,79,91,101,102,103};
+            int[] cells = {6,18,20,26,27,28,29,30,32,40,44,51,52,53,54,55,56,64,76,77,78,79,91,101,102,103};
             string[] alphabet = {"ز","ی","چ","گ","ل","د","ا","ن","ک","ی","م","د","و","چ","ر","خ","ه","ا","ر","ک","ا","ب","ی","س","ط","ل"};
 
-            List<int> holse = new List<int>{27,44,54};
+            List<int> shownCells = new List<int>{27,44,54};
 
             LevelInfo info = new LevelInfo("65");
-            LevelShaper shaper = new LevelShaper(empty, alphabet, holse);
-            TagList tagl = new TagList(empty);
+            LevelShaper shaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagl = new TagList(cells);
             OptionList option = new OptionList();
 
             Guide guid;
@@ -191,14 +191,14 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level6()
         {
-            int[] empty = {16,17,18,23,30,31,32,33,34,35,42,47,49,54,59,60,61,62,63,64,65,66,71,73,78,79,80,81,86,87,88,89,90};
+            int[] cells = {16,17,18,23,30,31,32,33,34,35,42,47,49,54,59,60,61,62,63,64,65,66,71,73,78,79,80,81,86,87,88,89,90};
             string[] alphabet = {"گ","و","ش","ع","ا","ن","ت","ظ","ا","ر","ل","و","ج","گ","س","ر","ی","ل","ق","ط","ا","ر","ک","ب","د","ک","م","ه","چ","م","د","ا","ن"};
 
-            List<int> holse = new List<int>{47,65,88};
+            List<int> shownCells = new List<int>{47,65,88};
 
             LevelInfo info = new LevelInfo("66");
-            LevelShaper shaper = new LevelShaper(empty, alphabet, holse);
-            TagList tagl = new TagList(empty);
+            LevelShaper shaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagl = new TagList(cells);
             OptionList option = new OptionList();
 
             Guide guid;
@@ -221,14 +221,14 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level7()
         {
-            int[] empty = {2,14,26,38,39,40,41,42,45,51,53,55,56,57,58,63,65,69,75,77,78,79,80,81,82,89,98,99,100,101};
+            int[] cells = {2,14,26,38,39,40,41,42,45,51,53,55,56,57,58,63,65,69,75,77,78,79,80,81,82,89,98,99,100,101};
             string[] alphabet = {"س","ب","ی","ل","ب","خ","ن","د","خ","ی","ا","ه","و","ی","ج","ن","ن","ا","ی","ت","خ","م","م","ر","غ","س","ص","و","ر","ت"};
 
-            List<int> holse = new List<int>{26,65,80};
+            List<int> shownCells = new List<int>{26,65,80};
 
             LevelInfo info = new LevelInfo("67");
-            LevelShaper shaper = new LevelShaper(empty, alphabet, holse);
-            TagList tagl = new TagList(empty);
+            LevelShaper shaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagl = new TagList(cells);
             OptionList option = new OptionList();
 
             Guide guid;
@@ -251,14 +251,14 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level8()
         {
-            int[] empty = {9,13,15,16,17,18,19,20,21,22,23,24,25,26,27,33,37,39,44,45,46,50,51,52,53,54,63,73,74,75,76,77,78};
+            int[] cells = {9,13,15,16,17,18,19,20,21,22,23,24,25,26,27,33,37,39,44,45,46,50,51,52,53,54,63,73,74,75,76,77,78};
             string[] alphabet = {"م","م","ک","ا","غ","ذ","م","چ","ا","ل","ه","ق","ی","چ","ی","و","ز","ب","چ","س","ب","ن","و","ش","ت","ن","ر","خ","و","د","ک","ا","ر"};
 
-            List<int> holse = new List<int>{22,53,63};
+            List<int> shownCells = new List<int>{22,53,63};
 
             LevelInfo info = new LevelInfo("68");
-            LevelShaper shaper = new LevelShaper(empty, alphabet, holse);
-            TagList tagl = new TagList(empty);
+            LevelShaper shaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagl = new TagList(cells);
             OptionList option = new OptionList();
 
             Guide guid;
@@ -283,14 +283,14 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level9()
         {
-            int[] empty = {3,6,7,8,15,19,26,27,28,29,30,31,39,43,53,55,58,65,67,70,77,78,79,80,81,82,83,89,91,94,96,97,98,99,100,101,102};
+            int[] cells = {3,6,7,8,15,19,26,27,28,29,30,31,39,43,53,55,58,65,67,70,77,78,79,80,81,82,83,89,91,94,96,97,98,99,100,101,102};
             string[] alphabet = {"ب","ک","ش","و","خ","ن","پ","ا","ن","د","و","ل","ر","ق","ک","ر","و","ا","م","ص","م","ی","ز","ع","س","ل","ی","و","ی","ه","ت","خ","ت","خ","و","ا","ب"};
 
-            List<int> holse = new List<int>{29,80,99};
+            List<int> shownCells = new List<int>{29,80,99};
 
             LevelInfo info = new LevelInfo("69");
-            LevelShaper shaper = new LevelShaper(empty, alphabet, holse);
-            TagList tagl = new TagList(empty);
+            LevelShaper shaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagl = new TagList(cells);
             OptionList option = new OptionList();
 
             Guide guid;
@@ -317,7 +317,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level10()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 2,4,7,10,
                 14, 15, 16, 17,
@@ -344,16 +344,16 @@ public class Teltavia : MonoBehaviour
                 "ش", "ن", "ل"
             };
 
-            // The holes do not have to be in ascending order: 55 comes before 50 here. Each one
+            // The shown cells do not have to be in ascending order: 55 comes before 50 here. Each one
             // still has to be an occupied cell.
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 17, 55, 50
             };
 
             LevelInfo info = new LevelInfo("70");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -378,7 +378,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level11()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 14, 18, 26, 30,
                 37, 38, 39, 40, 41, 42, 43,
@@ -405,14 +405,14 @@ public class Teltavia : MonoBehaviour
                 "س", "ت", "ا", "ر", "ه"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 40, 63, 79
             };
 
             LevelInfo info = new LevelInfo("71");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -433,7 +433,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level12()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 8, 14, 15, 16, 17,
                 19, 20, 21, 22,
@@ -463,14 +463,14 @@ public class Teltavia : MonoBehaviour
                 "چ", "ه"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 16, 44, 88
             };
 
             LevelInfo info = new LevelInfo("72");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -493,7 +493,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level13()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 1, 12, 13,
                 14, 15, 16, 17,
@@ -532,15 +532,15 @@ public class Teltavia : MonoBehaviour
                 "س",
                 "ی",  "ب",
             };
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 15, 54, 82
             };
 
 
             LevelInfo info = new LevelInfo("73");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -563,7 +563,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level14()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 8, 14, 15, 16, 17,
                 20,
@@ -597,8 +597,8 @@ public class Teltavia : MonoBehaviour
                 "ز"
             };
 
-            // Each hole sits on its own line, but this is still a three-element list.
-            List<int> holesIndices = new List<int>
+            // Each shown cell sits on its own line, but this is still a three-element list.
+            List<int> shownCells = new List<int>
             {
                 29,   
                 52,
@@ -606,8 +606,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("74");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -630,7 +630,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level15()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 9,
                 15, 16, 17, 18, 19,
@@ -672,7 +672,7 @@ public class Teltavia : MonoBehaviour
                 "گ"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 17,   
                 33,   
@@ -680,8 +680,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("75");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -705,7 +705,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level16()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 9,
                 15,
@@ -743,7 +743,7 @@ public class Teltavia : MonoBehaviour
                 "ن"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 28,   
                 43,   
@@ -751,8 +751,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("76");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -774,7 +774,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level17()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 6,
                 18,
@@ -815,7 +815,7 @@ public class Teltavia : MonoBehaviour
                 "ی", "ض", "ی", "ه", "ع"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 28,
                 62,
@@ -823,8 +823,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("77");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -847,7 +847,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level18()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 8,
                 18,
@@ -886,7 +886,7 @@ public class Teltavia : MonoBehaviour
                 "ر"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 30,
                 80,
@@ -894,8 +894,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("78");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -919,7 +919,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level19()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 15,
                 19, 20, 21,
@@ -948,7 +948,7 @@ public class Teltavia : MonoBehaviour
                 "ب", "ن", "د", "ک", "ف", "ش", "ل", "ب", "خ", "ن", "د", "ه"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 26,   
                 43,   
@@ -956,8 +956,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("79");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -980,7 +980,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level20()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 1,
                 11,
@@ -1027,7 +1027,7 @@ public class Teltavia : MonoBehaviour
                 "ر", "ج", "ه"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 13,   
                 58,   
@@ -1035,8 +1035,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("81");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -1061,7 +1061,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level21()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 10,
                 13, 14, 15, 16, 17, 18, 19,
@@ -1102,7 +1102,7 @@ public class Teltavia : MonoBehaviour
                 "ک", "ا", "ر", "و", "ز", "ن", "ه"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 34,   
                 43,   
@@ -1110,8 +1110,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("82");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -1135,7 +1135,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level22()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 18,
                 25, 26, 27,
@@ -1174,7 +1174,7 @@ public class Teltavia : MonoBehaviour
                 "ل",
                 "ا", "م", "پ", "ک", "ی", "ک", "ت", "و", "ل", "د", "ف", "ر", "ن", "ه"
             };
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 42,    
                 69,
@@ -1183,8 +1183,8 @@ public class Teltavia : MonoBehaviour
 
 
             LevelInfo info = new LevelInfo("83");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -1208,7 +1208,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level23()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 10,
                 19,
@@ -1246,7 +1246,7 @@ public class Teltavia : MonoBehaviour
                 "س", "ت", "د", "س", "ت"
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 33,    
                 54,
@@ -1254,8 +1254,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("84");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -1278,7 +1278,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level24()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 20,
                 31, 32, 33, 34,
@@ -1311,7 +1311,7 @@ public class Teltavia : MonoBehaviour
                 
             };
 
-            List<int> holesIndices = new List<int>
+            List<int> shownCells = new List<int>
             {
                 33,   
                 64,   
@@ -1319,8 +1319,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("85");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
@@ -1343,7 +1343,7 @@ public class Teltavia : MonoBehaviour
         /// </summary>
         public void Level25()
         {
-            int[] empty = 
+            int[] cells = 
             {
                 6,
                 8,
@@ -1379,8 +1379,8 @@ public class Teltavia : MonoBehaviour
                
             };
 
-            // Two holes here, 56 and 57, are next to each other in the cell list.
-            List<int> holesIndices = new List<int>
+            // Two shown cells here, 56 and 57, are next to each other in the cell list.
+            List<int> shownCells = new List<int>
             {
                 42,   
                 56,   
@@ -1388,8 +1388,8 @@ public class Teltavia : MonoBehaviour
             };
 
             LevelInfo info = new LevelInfo("86");
-            LevelShaper levelShaper = new LevelShaper(empty, alphabet, holesIndices);
-            TagList tagList = new TagList(empty);
+            LevelShaper levelShaper = new LevelShaper(cells, alphabet, shownCells);
+            TagList tagList = new TagList(cells);
             OptionList optionList = new OptionList();
 
             Guide guide;
