@@ -30,23 +30,21 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 		// Every value in this list is a cell number taken from LevelArray, not a position in it.
 		// For example, 31 is LevelArray[6], whose letter is Chars[6]. A value that is not in
 		// LevelArray would name a cell with no letter.
-		var RandomChars = new List <int>();
-		RandomChars.Add (31);
-		RandomChars.Add (57);
-		RandomChars.Add (74);
-		RandomChars.Add (77);
-		RandomChars.Add (87);
+		var ShownCells = new List <int>();
+		ShownCells.Add (31);
+		ShownCells.Add (57);
+		ShownCells.Add (74);
+		ShownCells.Add (77);
+		ShownCells.Add (87);
 
-		// The shown number is passed on as text, so 36 becomes "36".
-		int Type = 36;
 		// None of these constructed objects is stored. Each one is built only for what its
 		// constructor does, and the calls run in this order.
 		new LevelInfo (
-			Type.ToString()
+			"36"
 		);
 		// LevelShaper gets the cells, their letters and the revealed cells together, so the three
 		// must describe the same grid.
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		// TagList gets only the cell numbers, so it sees the same cell set as LevelShaper.
 		new TagList (LevelArray);
 		new OptionList ();
@@ -82,18 +80,17 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*25*/"ه"
 			};
 		// Revealed cells 26, 32, 41, 43 and 64 are all cell numbers present in LevelArray.
-		var RandomChars = new List <int>();
-		RandomChars.Add (26);
-		RandomChars.Add (32);
-		RandomChars.Add (41);
-		RandomChars.Add (43);
-		RandomChars.Add (64);
+		var ShownCells = new List <int>();
+		ShownCells.Add (26);
+		ShownCells.Add (32);
+		ShownCells.Add (41);
+		ShownCells.Add (43);
+		ShownCells.Add (64);
 
-		int Type = 37;
 		new LevelInfo ( 
-			Type.ToString()
+			"37"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -128,18 +125,17 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			};
 		// Each revealed cell must appear in LevelArray. For example, 25 is LevelArray[7], whose
 		// letter is Chars[7].
-		var RandomChars = new List <int>();
-		RandomChars.Add (25);
-		RandomChars.Add (33);
-		RandomChars.Add (39);
-		RandomChars.Add (68);
-		RandomChars.Add (76);
+		var ShownCells = new List <int>();
+		ShownCells.Add (25);
+		ShownCells.Add (33);
+		ShownCells.Add (39);
+		ShownCells.Add (68);
+		ShownCells.Add (76);
 
-		int Type = 38;
 		new LevelInfo ( 
-			Type.ToString()
+			"38"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -173,17 +169,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*20*/"ت",	/*21*/"ن",	/*22*/"ی",	/*23*/"س",	/*24*/"ن"
 			};
 		// Four revealed cells, where most levels use five; the list length is not fixed.
-		var RandomChars = new List <int>();
-		RandomChars.Add (15);
-		RandomChars.Add (54);
-		RandomChars.Add (78);
-		RandomChars.Add (92);
+		var ShownCells = new List <int>();
+		ShownCells.Add (15);
+		ShownCells.Add (54);
+		ShownCells.Add (78);
+		ShownCells.Add (92);
 
-		int Type = 39;
 		new LevelInfo ( 
-			Type.ToString()
+			"39"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -218,18 +213,17 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*25*/"ا",	/*26*/"ت",	/*27*/"ب",	/*28*/"ل"
 		};
 		// 19 is LevelArray[1], so the revealed letter is Chars[1].
-		var RandomChars = new List <int>();
-		RandomChars.Add (19);
-		RandomChars.Add (29);
-		RandomChars.Add (52);
-		RandomChars.Add (56);
-		RandomChars.Add (75);
+		var ShownCells = new List <int>();
+		ShownCells.Add (19);
+		ShownCells.Add (29);
+		ShownCells.Add (52);
+		ShownCells.Add (56);
+		ShownCells.Add (75);
 
-		int Type = 40;
 		new LevelInfo ( 
-			Type.ToString()
+			"40"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -261,18 +255,17 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*20*/"ه",	/*21*/"س",	/*22*/"ی",	/*23*/"ا",	/*24*/"ه"
 		};
 
-		var RandomChars = new List <int>();
-		RandomChars.Add (30);
-		RandomChars.Add (55);
-		RandomChars.Add (62);
-		RandomChars.Add (76);
-		RandomChars.Add (87);
+		var ShownCells = new List <int>();
+		ShownCells.Add (30);
+		ShownCells.Add (55);
+		ShownCells.Add (62);
+		ShownCells.Add (76);
+		ShownCells.Add (87);
 
-		int Type = 41;
 		new LevelInfo ( 
-			Type.ToString()
+			"41"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -307,18 +300,17 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*25*/"ق"
 		};
 
-		var RandomChars = new List <int>();
-		RandomChars.Add (32);
-		RandomChars.Add (40);
-		RandomChars.Add (58);
-		RandomChars.Add (62);
-		RandomChars.Add (87);
+		var ShownCells = new List <int>();
+		ShownCells.Add (32);
+		ShownCells.Add (40);
+		ShownCells.Add (58);
+		ShownCells.Add (62);
+		ShownCells.Add (87);
 
-		int Type = 42;
 		new LevelInfo ( 
-			Type.ToString()
+			"42"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -350,16 +342,15 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*20*/"ن",	/*21*/"ه"
 		};
 		// This list has four entries. 28 is LevelArray[4], so its letter is Chars[4].
-		var RandomChars = new List <int>();
-		RandomChars.Add (28);
-		RandomChars.Add (42);
-		RandomChars.Add (53);
-		RandomChars.Add (75);
-		int Type = 43;
+		var ShownCells = new List <int>();
+		ShownCells.Add (28);
+		ShownCells.Add (42);
+		ShownCells.Add (53);
+		ShownCells.Add (75);
 		new LevelInfo ( 
-			Type.ToString()
+			"43"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -391,17 +382,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*20*/"ب",	/*21*/"ل",	/*22*/"گ",	/*23*/"و",	/*24*/"ا",
 			/*25*/"ر",	/*26*/"د",	/*27*/"ک",	/*28*/"ث",	/*29*/"ز",	/*30*/"ی"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (79);
-		RandomChars.Add (51);
-		RandomChars.Add (56);
-		RandomChars.Add (61);
-		RandomChars.Add (91);
-		int Type = 44;
+		var ShownCells = new List <int>();
+		ShownCells.Add (79);
+		ShownCells.Add (51);
+		ShownCells.Add (56);
+		ShownCells.Add (61);
+		ShownCells.Add (91);
 		new LevelInfo ( 
-			Type.ToString()
+			"44"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -439,18 +429,17 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*25*/"ر",	/*26*/"و",	/*27*/"و",	/*28*/"ه",	/*29*/"ق",
 			/*30*/"ا",	/*31*/"ی",	/*32*/"ق",	/*33*/"ت"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (31);
-		RandomChars.Add (37);
-		RandomChars.Add (45);
-		RandomChars.Add (53);
-		RandomChars.Add (88);
+		var ShownCells = new List <int>();
+		ShownCells.Add (31);
+		ShownCells.Add (37);
+		ShownCells.Add (45);
+		ShownCells.Add (53);
+		ShownCells.Add (88);
 		
-		int Type = 45;
 		new LevelInfo ( 
-			Type.ToString()
+			"45"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -489,18 +478,17 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*30*/"م",	/*31*/"ا",	/*32*/"ا",	/*33*/"ی",	/*34*/"ی",
 			/*35*/"ن",	/*36*/"غ",	/*37*/"ن"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (29);
-		RandomChars.Add (56);
-		RandomChars.Add (71);
-		RandomChars.Add (75);
-		RandomChars.Add (84);
+		var ShownCells = new List <int>();
+		ShownCells.Add (29);
+		ShownCells.Add (56);
+		ShownCells.Add (71);
+		ShownCells.Add (75);
+		ShownCells.Add (84);
 		
-		int Type = 46;
 		new LevelInfo ( 
-			Type.ToString()
+			"46"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -538,17 +526,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*30*/"ز",	/*31*/"و",	/*32*/"ق"
 		};
 		
-		var RandomChars = new List <int>();
-		RandomChars.Add (26);
-		RandomChars.Add (57);
-		RandomChars.Add (63);
-		RandomChars.Add (79);
-		RandomChars.Add (89);
-		int Type = 47;
+		var ShownCells = new List <int>();
+		ShownCells.Add (26);
+		ShownCells.Add (57);
+		ShownCells.Add (63);
+		ShownCells.Add (79);
+		ShownCells.Add (89);
 		new LevelInfo ( 
-			Type.ToString()
+			"47"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -588,17 +575,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*30*/"ت",	/*31*/"ی",	/*32*/"گ",	/*33*/"ت",	/*34*/"ر",
 			/*35*/"و",	/*36*/"ر"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (27);
-		RandomChars.Add (44);
-		RandomChars.Add (50);
-		RandomChars.Add (60);
-		RandomChars.Add (65);
-		int Type = 48;
+		var ShownCells = new List <int>();
+		ShownCells.Add (27);
+		ShownCells.Add (44);
+		ShownCells.Add (50);
+		ShownCells.Add (60);
+		ShownCells.Add (65);
 		new LevelInfo ( 
-			Type.ToString()
+			"48"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 		
@@ -633,17 +619,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*25*/"ن",	/*26*/"ل"
 		};
 
-		var RandomChars = new List <int>();
-		RandomChars.Add (29);
-		RandomChars.Add (44);
-		RandomChars.Add (50);
-		RandomChars.Add (63);
-		RandomChars.Add (79);
-		int Type = 49;
+		var ShownCells = new List <int>();
+		ShownCells.Add (29);
+		ShownCells.Add (44);
+		ShownCells.Add (50);
+		ShownCells.Add (63);
+		ShownCells.Add (79);
 		new LevelInfo ( 
-			Type.ToString()
+			"49"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -677,17 +662,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*25*/"د",	/*26*/"ه"
 		};
 		// 93 is the last entry of LevelArray, so its letter is the last entry of Chars.
-		var RandomChars = new List <int>();
-		RandomChars.Add (41);
-		RandomChars.Add (43);
-		RandomChars.Add (68);
-		RandomChars.Add (75);
-		RandomChars.Add (93);
-		int Type = 50;
+		var ShownCells = new List <int>();
+		ShownCells.Add (41);
+		ShownCells.Add (43);
+		ShownCells.Add (68);
+		ShownCells.Add (75);
+		ShownCells.Add (93);
 		new LevelInfo ( 
-			Type.ToString()
+			"50"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -721,17 +705,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*20*/"ن",	/*21*/"د",	/*22*/"و",	/*23*/"ا",	/*24*/"ن",
 			/*25*/"ه"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (41);
-		RandomChars.Add (57);
-		RandomChars.Add (76);
-		RandomChars.Add (80);
+		var ShownCells = new List <int>();
+		ShownCells.Add (41);
+		ShownCells.Add (57);
+		ShownCells.Add (76);
+		ShownCells.Add (80);
 
-		int Type = 51;
 		new LevelInfo ( 
-			Type.ToString()
+			"51"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -763,17 +746,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*20*/"ق",	/*21*/"ی",	/*22*/"ک",	/*23*/"س",	/*24*/"ا",
 			/*25*/"ح",	/*26*/"ل"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (40);
-		RandomChars.Add (44);
-		RandomChars.Add (58);
-		RandomChars.Add (66);
+		var ShownCells = new List <int>();
+		ShownCells.Add (40);
+		ShownCells.Add (44);
+		ShownCells.Add (58);
+		ShownCells.Add (66);
 		
-		int Type = 52;
 		new LevelInfo ( 
-			Type.ToString()
+			"52"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -807,18 +789,17 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*20*/"گ",	/*21*/"ی",	/*22*/"ن",	/*23*/"غ",	/*24*/"ه",
 			/*25*/"و",	/*26*/"ی",	/*27*/"ج"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (38);
-		RandomChars.Add (44);
-		RandomChars.Add (64);
-		RandomChars.Add (67);
-		RandomChars.Add (81);
+		var ShownCells = new List <int>();
+		ShownCells.Add (38);
+		ShownCells.Add (44);
+		ShownCells.Add (64);
+		ShownCells.Add (67);
+		ShownCells.Add (81);
 		
-		int Type = 53;
 		new LevelInfo ( 
-			Type.ToString()
+			"53"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -850,17 +831,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*20*/"س",	/*21*/"ب",	/*22*/"د",	/*23*/"ز",	/*24*/"ی",
 			/*25*/"ن"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (41);
-		RandomChars.Add (44);
-		RandomChars.Add (51);
-		RandomChars.Add (67);
+		var ShownCells = new List <int>();
+		ShownCells.Add (41);
+		ShownCells.Add (44);
+		ShownCells.Add (51);
+		ShownCells.Add (67);
 
-		int Type = 54;
 		new LevelInfo ( 
-			Type.ToString()
+			"54"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -894,17 +874,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*20*/"ل",	/*21*/"ک",	/*22*/"ا",	/*23*/"ن",	/*24*/"ا",
 			/*25*/"پ",	/*26*/"ه",	/*27*/"س"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (39);
-		RandomChars.Add (69);
-		RandomChars.Add (79);
-		RandomChars.Add (88);
+		var ShownCells = new List <int>();
+		ShownCells.Add (39);
+		ShownCells.Add (69);
+		ShownCells.Add (79);
+		ShownCells.Add (88);
 		
-		int Type = 55;
 		new LevelInfo ( 
-			Type.ToString()
+			"55"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -938,17 +917,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*24*/"د",	/*25*/"ر",	/*26*/"ی",	/*27*/"ا",	/*28*/"ی",	/*29*/"ی",
 			/*30*/"ه",	/*31*/"ه",	/*32*/"ا",	/*33*/"ک",	/*34*/"ی",	/*35*/"ف"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (26);
-		RandomChars.Add (53);
-		RandomChars.Add (57);
-		RandomChars.Add (63);
-		RandomChars.Add (79);
-		int Type = 56;
+		var ShownCells = new List <int>();
+		ShownCells.Add (26);
+		ShownCells.Add (53);
+		ShownCells.Add (57);
+		ShownCells.Add (63);
+		ShownCells.Add (79);
 		new LevelInfo ( 
-			Type.ToString()
+			"56"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -988,17 +966,16 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*30*/"ز",	/*31*/"ی",	/*32*/"ن",	/*33*/"ر",	/*34*/"ه",
 			/*35*/"ن"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (31);
-		RandomChars.Add (49);
-		RandomChars.Add (57);
-		RandomChars.Add (75);
-		RandomChars.Add (79);
-		int Type = 57;
+		var ShownCells = new List <int>();
+		ShownCells.Add (31);
+		ShownCells.Add (49);
+		ShownCells.Add (57);
+		ShownCells.Add (75);
+		ShownCells.Add (79);
 		new LevelInfo ( 
-			Type.ToString()
+			"57"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -1028,16 +1005,15 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*12*/"ر",	/*13*/"ه",	/*14*/"چ",	/*15*/"ف",	/*16*/"د",	/*17*/"ی",
 			/*18*/"ز",	/*19*/"م",	/*20*/"ی",	/*21*/"ن",	/*22*/"ن",	/*23*/"ه"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (19);
-		RandomChars.Add (33);
-		RandomChars.Add (42);
-		RandomChars.Add (75);
-		int Type = 58;
+		var ShownCells = new List <int>();
+		ShownCells.Add (19);
+		ShownCells.Add (33);
+		ShownCells.Add (42);
+		ShownCells.Add (75);
 		new LevelInfo ( 
-			Type.ToString()
+			"58"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -1066,16 +1042,15 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*12*/"ب",	/*13*/"ه",	/*14*/"پ",	/*15*/"ن",	/*16*/"ج",	/*17*/"ر",
 			/*18*/"ه",	/*19*/"ع",	/*20*/"ر",	/*21*/"ک",	/*22*/"ی",	/*23*/"س"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (32);
-		RandomChars.Add (52);
-		RandomChars.Add (55);
-		RandomChars.Add (75);
-		int Type = 59;
+		var ShownCells = new List <int>();
+		ShownCells.Add (32);
+		ShownCells.Add (52);
+		ShownCells.Add (55);
+		ShownCells.Add (75);
 		new LevelInfo ( 
-			Type.ToString()
+			"59"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
@@ -1106,16 +1081,15 @@ public class Karamooz : UnityEngine.MonoBehaviour {
 			/*18*/"د",	/*19*/"ی",	/*20*/"و",	/*21*/"ا",	/*22*/"ر",	/*23*/"ی",
 			/*24*/"ن",	/*25*/"ه",	/*26*/"د"
 		};
-		var RandomChars = new List <int>();
-		RandomChars.Add (36);
-		RandomChars.Add (57);
-		RandomChars.Add (62);
-		RandomChars.Add (67);
-		int Type = 60;
+		var ShownCells = new List <int>();
+		ShownCells.Add (36);
+		ShownCells.Add (57);
+		ShownCells.Add (62);
+		ShownCells.Add (67);
 		new LevelInfo ( 
-			Type.ToString()
+			"60"
 		);
-		new LevelShaper (LevelArray,Chars,RandomChars);
+		new LevelShaper (LevelArray,Chars,ShownCells);
 		new TagList (LevelArray);
 		new OptionList ();
 
