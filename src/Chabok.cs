@@ -42,7 +42,7 @@ public class Chabok : MonoBehaviour
 		// The same tag array instance goes to both the shaper and the TagList. If tag is changed
 		// after this point, both of them see the change.
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		// Each Guide gives the word index (counting up from 0) and the word's length in letters.
 		// The order of the indices is the order in which the words are found. Every call replaces
 		// the reference held in guideToWalk, so only the last Guide stays in this variable. The
@@ -81,7 +81,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("115");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 4);
 		// A third argument gives a second length for the same index, as in 2 and 4 here. The code
 		// does not show what the second number drives. It does show that the three-argument and
@@ -118,7 +118,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("117");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 7);
 		guideToWalk = new Guide (1, 6);
 		guideToWalk = new Guide (2, 5);
@@ -150,7 +150,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("118");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 5);
 		guideToWalk = new Guide (1, 6);
 		guideToWalk = new Guide (2, 3);
@@ -188,7 +188,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("119");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		// Even word 0 can carry a second length, so the three-argument form is not limited to
 		// later words.
 		Guide guideToWalk = new Guide (0, 4, 6);
@@ -231,7 +231,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("120");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 3);
 		guideToWalk = new Guide (1, 3);
 		guideToWalk = new Guide (2, 5);
@@ -269,7 +269,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("121");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 6);
 		guideToWalk = new Guide (1, 4);
 		guideToWalk = new Guide (2, 4, 3);
@@ -307,7 +307,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("123");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 5);
 		guideToWalk = new Guide (1, 4);
 		guideToWalk = new Guide (2, 8);
@@ -337,7 +337,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("124");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 5);
 		guideToWalk = new Guide (1, 6);
 		guideToWalk = new Guide (2, 4, 3);
@@ -373,7 +373,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("125");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 3);
 		guideToWalk = new Guide (1, 6);
 		guideToWalk = new Guide (2, 5);
@@ -407,7 +407,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("126");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 7);
 		guideToWalk = new Guide (1, 3);
 		guideToWalk = new Guide (2, 6, 4);
@@ -442,7 +442,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("127");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 6);
 		guideToWalk = new Guide (1, 8);
 		guideToWalk = new Guide (2, 5);
@@ -478,7 +478,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("128");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 3);
 		guideToWalk = new Guide (1, 3);
 		guideToWalk = new Guide (2, 7);
@@ -515,7 +515,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("129");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 4);
 		guideToWalk = new Guide (1, 4);
 		guideToWalk = new Guide (2, 7);
@@ -559,7 +559,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("130");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 5);
 		guideToWalk = new Guide (1, 7);
 		guideToWalk = new Guide (2, 5);
@@ -598,7 +598,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("131");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 6);
 		guideToWalk = new Guide (1, 3);
 		guideToWalk = new Guide (2, 7);
@@ -632,7 +632,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("132");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 4, 2);
 		guideToWalk = new Guide (1, 5);
 		guideToWalk = new Guide (2, 5);
@@ -674,7 +674,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("133");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 4);
 		// 9 is the longest word length in this file.
 		guideToWalk = new Guide (1, 9);
@@ -714,7 +714,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("134");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 8);
 		guideToWalk = new Guide (1, 6);
 		guideToWalk = new Guide (2, 4);
@@ -749,7 +749,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("135");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 3);
 		guideToWalk = new Guide (1, 4);
 		guideToWalk = new Guide (2, 4);
@@ -782,7 +782,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("137");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 3);
 		guideToWalk = new Guide (1, 4);
 		guideToWalk = new Guide (2, 7);
@@ -818,7 +818,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("138");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 6);
 		guideToWalk = new Guide (1, 3, 3);
 		// Both lengths can be short, as 2 and 3 are here. A length of 2 appears only in these
@@ -854,7 +854,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("139");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 5);
 		guideToWalk = new Guide (1, 3);
 		guideToWalk = new Guide (2, 5);
@@ -889,7 +889,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("141");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 4);
 		guideToWalk = new Guide (1, 3);
 		guideToWalk = new Guide (2, 3);
@@ -938,7 +938,7 @@ public class Chabok : MonoBehaviour
 		LevelInfo levelInfo = new LevelInfo ("142");
 		LevelShaper shaper = new LevelShaper (tag, shakl, lay);
 		TagList tagList = new TagList (tag);
-		OptionList optin = new OptionList ();
+		OptionList optionList = new OptionList ();
 		Guide guideToWalk = new Guide (0, 4);
 		guideToWalk = new Guide (1, 4, 6);
 		guideToWalk = new Guide (2, 4);
